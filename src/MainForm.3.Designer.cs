@@ -1,6 +1,5 @@
 namespace File_Checksum_Utility
 {
-[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 public partial class MainForm : System.Windows.Forms.Form
 {
 

@@ -5,7 +5,6 @@ using File_Checksum_Utility.My;
 
 namespace File_Checksum_Utility
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class MainForm : System.Windows.Forms.Form
     {
 

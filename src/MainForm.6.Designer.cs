@@ -228,6 +228,14 @@ namespace File_Checksum_Utility {
             }
         }
 
+        // First and second folders of the background mode, into tables FILES1 and FILES2.
+        void ExploreDirectoryTable1(System.ComponentModel.BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs e, DataTable theTable, string mainDir, bool addSubDirectories, Collection filterList, TreeNode mainNode, ToolStripProgressBar aProgressBar) {
+            ExploreDirectoryTable(worker, e, ref theTable, mainDir, addSubDirectories, filterList, mainNode);
+        }
+
+        void ExploreDirectoryTable2(System.ComponentModel.BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs e, DataTable theTable, string mainDir, bool addSubDirectories, Collection filterList, TreeNode mainNode, ToolStripProgressBar aProgressBar) {
+            ExploreDirectoryTable(worker, e, ref theTable, mainDir, addSubDirectories, filterList, mainNode);
+        }
 
         private void TextDirectory_TextChanged(System.Object sender, System.EventArgs e) {
             try {

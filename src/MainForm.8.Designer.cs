@@ -117,7 +117,7 @@ namespace File_Checksum_Utility
 			}
 			catch (Exception ex)
 			{
-				CommonDataManagement.AddError("Initializing chrono operation failed.", ex, oError: ListError);
+				CommonDataManagement.AddError("Initializing chrono operation failed.", ex, destList: ListError);
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace File_Checksum_Utility
 			}
 			catch (Exception ex)
 			{
-				CommonDataManagement.AddError("Setting chrono operation failed.", ex, oError: ListError);
+				CommonDataManagement.AddError("Setting chrono operation failed.", ex, destList: ListError);
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace File_Checksum_Utility
 			}
 			catch (Exception ex)
 			{
-				CommonDataManagement.AddError("Running undisplay timer operation failed.", ex, oError: ListError);
+				CommonDataManagement.AddError("Running undisplay timer operation failed.", ex, destList: ListError);
 			}
 		}
 
@@ -226,7 +226,7 @@ namespace File_Checksum_Utility
 			}
 			catch (Exception ex)
 			{
-				CommonDataManagement.AddError(message: "Unable to sort Tree information by content size: " + rootNode.Text, ex: ex);
+				CommonDataManagement.AddError(errMessage: "Unable to sort Tree information by content size: " + rootNode.Text, Err: ex);
 				functionReturnValue = false;
 			}
 			return functionReturnValue;
@@ -373,22 +373,22 @@ namespace File_Checksum_Utility
 									catch (System.Security.SecurityException exSecurity)
 									{
 										StatusProgressBar.Visible = false;
-										CommonDataManagement.AddError("Getting number of folders operation failed. Security access to one or several folders.", exSecurity, sSource: LabelDirInfoPath.Text, oError: ListError);
+										CommonDataManagement.AddError("Getting number of folders operation failed. Security access to one or several folders.", exSecurity, otherInfo: LabelDirInfoPath.Text, destList: ListError);
 									}
 									catch (UnauthorizedAccessException exAccess)
 									{
 										StatusProgressBar.Visible = false;
-										CommonDataManagement.AddError("Getting number of folders operation failed. Unauthorized access to one or several folders.", exAccess, sSource: LabelDirInfoPath.Text, oError: ListError);
+										CommonDataManagement.AddError("Getting number of folders operation failed. Unauthorized access to one or several folders.", exAccess, otherInfo: LabelDirInfoPath.Text, destList: ListError);
 									}
 									catch (System.IO.PathTooLongException exPath)
 									{
 										StatusProgressBar.Visible = false;
-										CommonDataManagement.AddError("Getting number of folders operation failed. Path too long to get the number of folders.", exPath, sSource: LabelDirInfoPath.Text, oError: ListError);
+										CommonDataManagement.AddError("Getting number of folders operation failed. Path too long to get the number of folders.", exPath, otherInfo: LabelDirInfoPath.Text, destList: ListError);
 									}
 									catch (Exception exEnumFolder)
 									{
 										StatusProgressBar.Visible = false;
-										CommonDataManagement.AddError("Getting number of  folders operation failed. Unable to obtain the number of folders.", exEnumFolder, sSource: LabelDirInfoPath.Text, oError: ListError);
+										CommonDataManagement.AddError("Getting number of  folders operation failed. Unable to obtain the number of folders.", exEnumFolder, otherInfo: LabelDirInfoPath.Text, destList: ListError);
 									}
 									finally
 									{
@@ -419,22 +419,22 @@ namespace File_Checksum_Utility
 									catch (System.Security.SecurityException exSecurity)
 									{
 										StatusProgressBar.Visible = false;
-										CommonDataManagement.AddError("Getting number of files operation failed. Security access to one or several files.", exSecurity, sSource: LabelDirInfoPath.Text, oError: ListError);
+										CommonDataManagement.AddError("Getting number of files operation failed. Security access to one or several files.", exSecurity, otherInfo: LabelDirInfoPath.Text, destList: ListError);
 									}
 									catch (UnauthorizedAccessException exAccess)
 									{
 										StatusProgressBar.Visible = false;
-										CommonDataManagement.AddError("Getting number of files operation failed. Unauthorized access to one or several files.", exAccess, sSource: LabelDirInfoPath.Text, oError: ListError);
+										CommonDataManagement.AddError("Getting number of files operation failed. Unauthorized access to one or several files.", exAccess, otherInfo: LabelDirInfoPath.Text, destList: ListError);
 									}
 									catch (System.IO.PathTooLongException exPath)
 									{
 										StatusProgressBar.Visible = false;
-										CommonDataManagement.AddError("Getting number of files operation failed. Path too long to get the number of files.", exPath, sSource: LabelDirInfoPath.Text, oError: ListError);
+										CommonDataManagement.AddError("Getting number of files operation failed. Path too long to get the number of files.", exPath, otherInfo: LabelDirInfoPath.Text, destList: ListError);
 									}
 									catch (Exception exEnumFile)
 									{
 										StatusProgressBar.Visible = false;
-										CommonDataManagement.AddError("Getting number of  files operation failed. Unable to obtain the number of files.", exEnumFile, sSource: LabelDirInfoPath.Text, oError: ListError);
+										CommonDataManagement.AddError("Getting number of  files operation failed. Unable to obtain the number of files.", exEnumFile, otherInfo: LabelDirInfoPath.Text, destList: ListError);
 									}
 									finally
 									{
@@ -695,7 +695,7 @@ namespace File_Checksum_Utility
 			}
 			catch (Exception ex)
 			{
-				CommonDataManagement.AddError(message: "Unable to display directory information: " + LabelDirInfoPath.Text, ex: ex);
+				CommonDataManagement.AddError(errMessage: "Unable to display directory information: " + LabelDirInfoPath.Text, Err: ex);
 			}
 			finally
 			{

@@ -14,9 +14,6 @@ namespace File_Checksum_Utility
 {
     public partial class MainForm
     {
-        //Storage for comparing directories mode
-        private bool CompareDirectories { get; set; }
-
         /// <summary>
         /// File selection by user read and compute checksum
         /// </summary>

@@ -10,11 +10,16 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace File_Checksum_Utility
 {
-    [DesignerGenerated]
     public partial class MainForm : Form
     {
         private const string TABLE1_NAME = "FILES1";
         private const string TABLE2_NAME = "FILES2";
+        public delegate void AddFileValueList(ref ListView theListV, ref Label theCountFile, ref Label theVolumeFile, System.IO.FileInfo fInfo, int idGroup);
+        public delegate void AddFileValueTable(ref DataTable theTable, System.IO.FileInfo fInfo);
+        public delegate void IncreaseDirectoriesCounterInfo(ref Label theLabelDir, ToolStripProgressBar theProgressBar, BackgroundWorker currentWorker);
+        public delegate void LabelDirectoryDisplay(ref string theLabelDir);
+        private delegate void DirectoryChecksumList(BackgroundWorker worker, DoWorkEventArgs e, System.Collections.Generic.List<object> theArguments);
+        private delegate void DirectoryChecksumTable(BackgroundWorker worker, DoWorkEventArgs e, DataTable theTable, string mainDir, bool addSubDirectories, Collection filterList, TreeNode mainNode, ToolStripProgressBar aProgressBar);
         private MainForm.AddFileValueList myAddFileValueList;
         public MainForm.AddFileValueTable myAddFileValueTable;
         public MainForm.IncreaseDirectoriesCounterInfo myIncreaseDirectoriesCounter;
@@ -670,6 +675,18 @@ namespace File_Checksum_Utility
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [AccessedThroughProperty("ToolFilesSeparator2")]
         private ToolStripSeparator _ToolFilesSeparator2;
+
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+        private struct SHFILEINFO
+        {
+            public IntPtr hIcon;
+            public int iIcon;
+            public uint dwAttributes;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]
+            public string szDisplayName;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 80)]
+            public string szTypeName;
+        }
 
         [DllImport("Shell32.dll", EntryPoint = "SHGetFileInfo")]
         private static extern IntPtr SHGetFileInfo(string pszPath, uint dwFileAttributes, ref MainForm.SHFILEINFO psfi, uint cbFileInfo, uint uFlags);

@@ -1,4 +1,4 @@
-namespace File_Checksum_Utility.Resources {
+namespace File_Checksum_Utility.My.Resources {
     
     
     /// <summary>
@@ -11,14 +11,14 @@ namespace File_Checksum_Utility.Resources {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class MyResource {
+    internal class Resources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal MyResource() {
+        internal Resources() {
         }
         
         /// <summary>
@@ -28,10 +28,64 @@ namespace File_Checksum_Utility.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("File_Checksum_Utility.Resources.MyResource", typeof(MyResource).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("File_Checksum_Utility.Resources.MyResource", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
+            }
+        }
+        
+        /// <summary>
+        ///   The built-in language file, written as Resources.txt by the Add language file button.
+        /// </summary>
+        internal static string LanguageResources {
+            get {
+                return ResourceManager.GetString("LanguageResources", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Creating data view operation failed.
+        /// </summary>
+        internal static string MsgErr3 {
+            get {
+                return ResourceManager.GetString("MsgErr3", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Creating preferences data set operation failed.
+        /// </summary>
+        internal static string MsgErr4 {
+            get {
+                return ResourceManager.GetString("MsgErr4", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Creating table operation failed.
+        /// </summary>
+        internal static string MsgErr5 {
+            get {
+                return ResourceManager.GetString("MsgErr5", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Reading file operation failed: .
+        /// </summary>
+        internal static string MsgErr6 {
+            get {
+                return ResourceManager.GetString("MsgErr6", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Writing file operation failed: .
+        /// </summary>
+        internal static string MsgErr7 {
+            get {
+                return ResourceManager.GetString("MsgErr7", resourceCulture);
             }
         }
         

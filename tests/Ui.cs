@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace File_Checksum_Utility.Tests
+{
+    // Every window of the tests lives on one thread, as the program's windows live on its own.
+    internal static class Ui
+    {
+        private static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var thread = new Thread(() => { foreach (var action in Work.GetConsumingEnumerable()) action(); });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        // Runs a test's body on the window thread and hands back its failure.
+        public static void Run(Action body)
+        {
+            Exception failure = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                Work.Add(() =>
+                {
+                    try { body(); }
+                    catch (Exception ex) { failure = ex; }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
+            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        // The program's default MainForm, shown as Program.Main shows it.
+        public static MainForm Form
+        {
+            get
+            {
+                var form = My.MyProject.Forms.MainForm;
+                if (!form.Visible) form.Show();
+                Application.DoEvents();
+                return form;
+            }
+        }
+
+        // Answers the next dialog that opens over the main form.
+        public static void Answer(Action<Form> answer)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open != My.MyProject.Forms.MainForm && open.Visible)
+                    {
+                        timer.Stop();
+                        answer(open);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public static string NewFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "fcu-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+    }
+}
