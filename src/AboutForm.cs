@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Microsoft.VisualBasic.ApplicationServices;
 
 namespace File_Checksum_Utility
 {
@@ -35,9 +36,10 @@ namespace File_Checksum_Utility
             AcceptButton = ButtonOK;
             Controls.AddRange(new Control[] { LabelProductName, LabelVersion, LabelDescription, ButtonOK });
 
-            LabelProductName.Text = My.MyProject.Application.Info.ProductName;
-            LabelVersion.Text = "v" + My.MyProject.Application.Info.Version.ToString(3);
-            LabelDescription.Text = My.MyProject.Application.Info.Description;
+            var info = new AssemblyInfo(typeof(AboutForm).Assembly);
+            LabelProductName.Text = info.ProductName;
+            LabelVersion.Text = "v" + info.Version.ToString(3);
+            LabelDescription.Text = info.Description;
         }
     }
 }

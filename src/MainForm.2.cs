@@ -27,8 +27,9 @@ namespace File_Checksum_Utility
 			{
 				// Defaults to the program folder and switches to the documents folder only when
 				// that option is ticked and the path is not empty. The same folder is the one
-				// compared against in the finally block.
-				strDirExport = My.MyProject.Application.Info.DirectoryPath;
+				// compared against in the finally block. Both end with a separator, as the
+				// language file's name is added to the folder as it is.
+				strDirExport = My.MyProject.Application.Info.DirectoryPath + "\\";
 				if (this.CheckUsingMyDocuments.Checked & Strings.Len(this.MyDocumentsDir) > 0)
 					strDirExport = this.MyDocumentsDir;
 				strFileExport = this.SelectNewFileName("Text (*.txt)|*.txt", "Txt", "Resources.txt", strDirExport);

@@ -8,7 +8,7 @@ namespace File_Checksum_Utility
     {
         public class PreferencesMgnt : CommonDataManagement.CommonMgnt
         {
-            public readonly string DefaultFileName = "Preferences.ini";
+            public readonly string DefaultFileName = "Preferences.txt";
 
             public PreferencesMgnt()
             {

@@ -49,6 +49,28 @@ namespace File_Checksum_Utility.Tests
             }
         }
 
+        // The program's folders for its preferences and language files: its start folder, the
+        // folder it exports into and its documents folder.
+        public static readonly string[] FileFolders =
+        {
+            Application.StartupPath,
+            My.MyProject.Application.Info.DirectoryPath,
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), My.MyProject.Application.Info.Title),
+        };
+
+        // A new default MainForm, started with no preferences and no language file, as at a first start.
+        public static MainForm FreshForm()
+        {
+            var current = My.MyProject.Forms.MainForm;
+            current.Close();
+            current.Dispose();
+            File.Delete(Path.Combine(FileFolders[0], "Preferences.txt"));
+            File.Delete(Path.Combine(FileFolders[1], "Resources.txt"));
+            // The documents folder's presence alone makes the program choose it.
+            if (Directory.Exists(FileFolders[2])) Directory.Delete(FileFolders[2], true);
+            return Form;
+        }
+
         // Answers the next dialog that opens over the main form.
         public static void Answer(Action<Form> answer)
         {
