@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -88,6 +90,39 @@ namespace File_Checksum_Utility.Tests
                 }
             };
             timer.Start();
+        }
+
+        // Answers the next message box with the named button; the result gives the message shown.
+        public static Func<string> AnswerMessage(string button = "OK")
+        {
+            string message = null;
+            Answer(dialog =>
+            {
+                message = (string)dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                dialog.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+            });
+            return () => message;
+        }
+
+        // Explores a folder from the Folder tab, as a user does with ButtonDirectoryExplore.
+        public static void Explore(MainForm form, string folder)
+        {
+            form.TabDataType.SelectedTab = form.TabPageDirectory;
+            form.TextDirectory.Text = folder;
+            form.ButtonDirectoryExplore.PerformClick();
+        }
+
+        // A temporary folder holding the given files (relative path, content).
+        public static string NewFolder(params string[] files)
+        {
+            string dir = NewFolder();
+            for (int i = 0; i < files.Length; i += 2)
+            {
+                string path = Path.Combine(dir, files[i]);
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                File.WriteAllText(path, files[i + 1]);
+            }
+            return dir;
         }
 
         public static string NewFolder()
