@@ -491,10 +491,12 @@ namespace File_Checksum_Utility
 
 						System.IO.DriveInfo theDriveInfo = null;
 
-						string sDrive = Strings.Left(this.LabelDirInfoPath.Text, 1);
+						// The drive is the path's root ("C:\", or "/" where the system has no drive
+						// letters); a network path ("\\server\share") has none to show.
+						string sDrive = System.IO.Path.GetPathRoot(this.LabelDirInfoPath.Text);
 
 						// Get new drive information
-						if (Operators.CompareString(sDrive, System.IO.Path.DirectorySeparatorChar.ToString(), false) != 0)
+						if (Strings.Len(sDrive) > 0 && !sDrive.StartsWith(@"\\"))
 						{
 							theDriveInfo = new System.IO.DriveInfo(sDrive);
 						}
