@@ -80,7 +80,7 @@ namespace File_Checksum_Utility
 				// on disk.
 				if (File.Exists(strFileExport) && CheckOpenExport.Checked)
 				{
-					Process.Start(strFileExport);
+					OpenWithDesktop(strFileExport);
 					// Waits 300 ms after starting the viewer before the cursor is reset.
 					Thread.Sleep(300);
 				}
@@ -200,7 +200,7 @@ namespace File_Checksum_Utility
 			try
 			{
 				//* Online Help 
-				Process.Start(GetMessage("MsgInfo5"));
+				OpenWithDesktop(GetMessage("MsgInfo5"));
 			}
 			catch (Exception ex)
 			{
@@ -211,6 +211,18 @@ namespace File_Checksum_Utility
 				this.WebBrowserApp.Refresh();
 			}
 
+		}
+		/// <summary>
+		/// Opens a file, a folder or a web address with the desktop's own program. Under Mono on
+		/// Linux, Process.Start of a document never reaches xdg-open, so xdg-open is started
+		/// directly there.
+		/// </summary>
+		private static void OpenWithDesktop(string target)
+		{
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+				Process.Start("xdg-open", "\"" + target + "\"");
+			else
+				Process.Start(target);
 		}
 		#endregion
 
@@ -578,7 +590,7 @@ namespace File_Checksum_Utility
 				//* Display file if requested
 				if (File.Exists(xmlFileName) && CheckOpenExport.Checked)
 				{
-					Process.Start(xmlFileName);
+					OpenWithDesktop(xmlFileName);
 				}
 
                 //* Cursor Is the Default *//
@@ -795,7 +807,7 @@ namespace File_Checksum_Utility
 
 				//* Display file if requested 
 				if (File.Exists(strFileExport) && CheckOpenExport.Checked)
-					Process.Start(strFileExport);
+					OpenWithDesktop(strFileExport);
 
 				Application.OpenForms[0].Cursor = Cursors.Default;
 			}

@@ -157,7 +157,7 @@ namespace File_Checksum_Utility
 				theHTMLFile = null;
 				if (File.Exists(theNewFileName) & CheckOpenExport.Checked)
 				{
-					System.Diagnostics.Process.Start(theNewFileName);
+					OpenWithDesktop(theNewFileName);
 					System.Threading.Thread.Sleep(300);
 				}
 				Application.OpenForms[0].Cursor = Cursors.Default;
@@ -262,7 +262,7 @@ namespace File_Checksum_Utility
 				theTXTFile = null;
 				if (File.Exists(theNewFileName) & CheckOpenExport.Checked)
 				{
-					System.Diagnostics.Process.Start(theNewFileName);
+					OpenWithDesktop(theNewFileName);
 					System.Threading.Thread.Sleep(300);
 				}
 				Application.OpenForms[0].Cursor = Cursors.Default;

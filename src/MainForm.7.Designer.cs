@@ -454,14 +454,14 @@ namespace File_Checksum_Utility
                 {
                     if (IO.File.Exists(TextFile.Text))
                     {
-                        Diagnostics.Process.Start(TextFile.Text);
+                        OpenWithDesktop(TextFile.Text);
                     }
                 }
                 else if (Operators.CompareString(TheSelectype, "Dir", false) == 0)
                 {
                     if (IO.Directory.Exists(ListFileDetail.SelectedItems[0].SubItems[1].Text))
                     {
-                        Diagnostics.Process.Start(ListFileDetail.SelectedItems[0].SubItems[1].Text);
+                        OpenWithDesktop(ListFileDetail.SelectedItems[0].SubItems[1].Text);
                     }
                 }
             }

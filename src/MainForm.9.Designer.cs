@@ -32,7 +32,7 @@ namespace File_Checksum_Utility
 			{
 				if (Directory.Exists(this.LabelDirInfoPath.Text))
 				{
-					Process.Start(this.LabelDirInfoPath.Text);
+					OpenWithDesktop(this.LabelDirInfoPath.Text);
 				}
 			}
 			catch (Exception ex)
@@ -65,7 +65,7 @@ namespace File_Checksum_Utility
 			{
 				if (Directory.Exists(this.LabelFileDirectory.Text))
 				{
-					Process.Start(this.LabelFileDirectory.Text);
+					OpenWithDesktop(this.LabelFileDirectory.Text);
 				}
 			}
 			catch (Exception ex)
@@ -105,7 +105,7 @@ namespace File_Checksum_Utility
 			{
 				if (Directory.Exists(this.LabelFileDirectory2.Text))
 				{
-					Process.Start(this.LabelFileDirectory2.Text);
+					OpenWithDesktop(this.LabelFileDirectory2.Text);
 				}
 			}
 			catch (Exception ex)
@@ -190,7 +190,7 @@ namespace File_Checksum_Utility
 			{
 				if (this.ListDirectoryInfo.SelectedItems[0].Tag != null && Directory.Exists(this.ListDirectoryInfo.SelectedItems[0].Tag.ToString()))
 				{
-					Process.Start(this.ListDirectoryInfo.SelectedItems[0].Tag.ToString());
+					OpenWithDesktop(this.ListDirectoryInfo.SelectedItems[0].Tag.ToString());
 				}
 			}
 			catch (Exception ex)
@@ -311,7 +311,7 @@ namespace File_Checksum_Utility
 				streamWriter = null;
 				if (File.Exists(text) & this.CheckOpenExport.Checked)
 				{
-					Process.Start(text);
+					OpenWithDesktop(text);
 				}
 				Application.OpenForms[0].Cursor = Cursors.Default;
 			}
@@ -486,7 +486,7 @@ namespace File_Checksum_Utility
 					this.TextFile.Text = Conversions.ToString(this.ListDirectoryFile.SelectedItems[0].Tag);
 					if (File.Exists(this.TextFile.Text))
 					{
-						Process.Start(this.TextFile.Text);
+						OpenWithDesktop(this.TextFile.Text);
 					}
 				}
 			}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -20,6 +21,7 @@ namespace File_Checksum_Utility.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
+            InstallOpener();
         }
 
         // Runs a test's body on the window thread and hands back its failure.
@@ -102,6 +104,43 @@ namespace File_Checksum_Utility.Tests
                 dialog.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
             });
             return () => message;
+        }
+
+        // Answers the next file dialog with the given path, as typed into its file name box.
+        public static void AnswerFile(string path)
+        {
+            Answer(dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = path;
+                dialog.AcceptButton.PerformClick();
+            });
+        }
+
+        // What the program asked the desktop to open: a stand-in xdg-open, first on the PATH,
+        // writes each address it is given into this file.
+        public static readonly string OpenedLog = Path.Combine(NewFolder(), "opened.txt");
+
+        private static int openedSeen;
+
+        // The next address opened since the last call, waiting a little for the opener to run.
+        public static string NextOpened()
+        {
+            for (int i = 0; i < 40; i++)
+            {
+                string[] lines = File.Exists(OpenedLog) ? File.ReadAllLines(OpenedLog) : new string[0];
+                if (lines.Length > openedSeen) return lines[openedSeen++];
+                Thread.Sleep(100);
+            }
+            return null;
+        }
+
+        private static void InstallOpener()
+        {
+            string bin = NewFolder();
+            string opener = Path.Combine(bin, "xdg-open");
+            File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" >> '" + OpenedLog + "'\n");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Process.Start("chmod", "+x \"" + opener + "\"").WaitForExit();
         }
 
         // Explores a folder from the Folder tab, as a user does with ButtonDirectoryExplore.
