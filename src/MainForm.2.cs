@@ -368,7 +368,7 @@ namespace File_Checksum_Utility
 								// Guards against rows that have fewer sub-items than the list has
 								// columns.
 								if ((lwiTag.SubItems.Count > colHead.Index))
-									strBuffTxt = strBuffTxt + colHead.Text + ": " + lwiTag.SubItems[colHead.Index].Text;
+									strBuffTxt = strBuffTxt + lwiTag.SubItems[colHead.Index].Text;
 							}
 						}
 					}
