@@ -53,6 +53,30 @@ namespace File_Checksum_Utility.Tests
             });
         }
 
+        [Fact]
+        public void ExtensionFilterSubfoldersOffAndStop()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.FreshForm();
+                form.CheckFilterExploration.Checked = true;
+                form.TextExplorationFilter.Text = ", txt , LOG";
+                form.CheckSubDirectory.Checked = false;
+                Ui.Explore(form, Ui.NewFolder("a.txt", "1", "b.log", "2", "c.csv", "3", "sub/d.txt", "4"));
+                Assert.Equal(new[] { "a.txt", "b.log" }, Names(form.ListDirectoryFile));
+
+                form.CheckFilterExploration.Checked = false;
+                form.CheckSubDirectory.Checked = true;
+                string dir = Ui.NewFolder("r.txt", "0", "s1/a.txt", "1", "s2/b.txt", "2");
+                form.StatusLabel.TextChanged += (s, e) =>
+                {
+                    if (form.StatusLabel.Text == Path.Combine(dir, "s1") + "...") form.StatusStop.PerformClick();
+                };
+                Ui.Explore(form, dir);
+                Assert.Equal(new[] { "r.txt" }, Names(form.ListDirectoryFile));
+            });
+        }
+
         private static void Compare(MainForm form, string first, string second)
         {
             form.TabDataType.SelectedTab = form.TabPageDirectory;

@@ -32,6 +32,7 @@ namespace File_Checksum_Utility.Tests
                 string csv = Export(form.ToolButtonExportCSV, Path.Combine(target, "list.csv"));
                 Assert.Equal("File;Checksum;Size;Access\na.txt;" + HelloMD5 + ";6 bytes;" + date + "\n", csv);
                 Assert.Equal(Path.Combine(target, "list.csv"), Ui.NextOpened());
+                form.CheckOpenExport.Checked = false;
 
                 string txt = Export(form.ToolButtonExportTXT, Path.Combine(target, "list.txt"));
                 Assert.Equal("File: a.txt\nChecksum: " + HelloMD5 + "\nSize: 6 bytes\nAccess: " + date + "\n\n", txt);

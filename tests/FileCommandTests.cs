@@ -67,8 +67,8 @@ namespace File_Checksum_Utility.Tests
                 string dir = Ui.NewFolder("a.txt", "hello\n");
                 Ui.Explore(form, dir);
                 Select(form, "a.txt");
-                form.Activate();
                 form.ListDirectoryFile.Focus();
+                Process.Start("xdotool", "windowfocus --sync " + form.Handle.ToInt64()).WaitForExit();
                 Application.DoEvents();
                 Process.Start("xdotool", "key ctrl+c").WaitForExit();
                 for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(50); }

@@ -22,6 +22,8 @@ namespace File_Checksum_Utility.Tests
             thread.IsBackground = true;
             thread.Start();
             InstallOpener();
+            // A file dialog with no start folder opens the desktop folder, and warns when it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
         }
 
         // Runs a test's body on the window thread and hands back its failure.
@@ -68,28 +70,26 @@ namespace File_Checksum_Utility.Tests
             var current = My.MyProject.Forms.MainForm;
             current.Close();
             current.Dispose();
-            File.Delete(Path.Combine(FileFolders[0], "Preferences.txt"));
-            File.Delete(Path.Combine(FileFolders[1], "Resources.txt"));
+            foreach (string folder in FileFolders.Take(2))
+            {
+                File.Delete(Path.Combine(folder, "Preferences.txt"));
+                File.Delete(Path.Combine(folder, "Resources.txt"));
+            }
             // The documents folder's presence alone makes the program choose it.
             if (Directory.Exists(FileFolders[2])) Directory.Delete(FileFolders[2], true);
             return Form;
         }
 
-        // Answers the next dialog that opens over the main form.
+        // Answers the newest dialog that opens over the main form.
         public static void Answer(Action<Form> answer)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form open in Application.OpenForms)
-                {
-                    if (open != My.MyProject.Forms.MainForm && open.Visible)
-                    {
-                        timer.Stop();
-                        answer(open);
-                        return;
-                    }
-                }
+                var open = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != My.MyProject.Forms.MainForm && f.Visible);
+                if (open == null) return;
+                timer.Stop();
+                answer(open);
             };
             timer.Start();
         }
@@ -141,6 +141,26 @@ namespace File_Checksum_Utility.Tests
             File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" >> '" + OpenedLog + "'\n");
             Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
             Process.Start("chmod", "+x \"" + opener + "\"").WaitForExit();
+        }
+
+        // Answers the next colour dialog with its first base colour; the result gives that colour.
+        public static Func<System.Drawing.Color> AnswerColor()
+        {
+            var chosen = System.Drawing.Color.Empty;
+            Answer(dialog =>
+            {
+                var swatch = dialog.Controls.Cast<Control>().First(c => c.GetType().Name == "BaseColorControl").Controls[0];
+                Raise(swatch, "OnClick", EventArgs.Empty);
+                chosen = (System.Drawing.Color)swatch.GetType().GetProperty("InternalColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(swatch);
+                dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            });
+            return () => chosen;
+        }
+
+        // Raises a control's protected event method, as a click of the user does.
+        public static void Raise(object control, string method, EventArgs args)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args });
         }
 
         // Explores a folder from the Folder tab, as a user does with ButtonDirectoryExplore.
