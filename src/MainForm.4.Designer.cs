@@ -602,6 +602,11 @@ namespace File_Checksum_Utility
             try
             {
                 this.Text = System.Windows.Forms.Application.ProductName + " v" + System.Windows.Forms.Application.ProductVersion;
+                // Mono lays every right-aligned item of a vertical tool bar on the same spot, so
+                // there the main bar's items are stacked from the top.
+                if (Type.GetType("Mono.Runtime") != null)
+                    foreach (System.Windows.Forms.ToolStripItem theItem in ToolMainBar.Items)
+                        theItem.Alignment = System.Windows.Forms.ToolStripItemAlignment.Left;
                 if (ListChecksumAlgorithm.Items.Count > 0)
                     ListChecksumAlgorithm.SelectedIndex = 0;
                 LoadPreferences();
