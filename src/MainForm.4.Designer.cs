@@ -603,10 +603,14 @@ namespace File_Checksum_Utility
             {
                 this.Text = System.Windows.Forms.Application.ProductName + " v" + System.Windows.Forms.Application.ProductVersion;
                 // Mono lays every right-aligned item of a vertical tool bar on the same spot, so
-                // there the main bar's items are stacked from the top.
+                // there the main bar's items are stacked from the top; its split button opens its
+                // list only for an item at the top of the bar, so there a click on Export opens it.
                 if (Type.GetType("Mono.Runtime") != null)
+                {
                     foreach (System.Windows.Forms.ToolStripItem theItem in ToolMainBar.Items)
                         theItem.Alignment = System.Windows.Forms.ToolStripItemAlignment.Left;
+                    ToolButtonExport.Click += (theSender, theArgs) => ToolButtonExport.ShowDropDown();
+                }
                 if (ListChecksumAlgorithm.Items.Count > 0)
                     ListChecksumAlgorithm.SelectedIndex = 0;
                 LoadPreferences();

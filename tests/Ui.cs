@@ -163,6 +163,14 @@ namespace File_Checksum_Utility.Tests
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args });
         }
 
+        // Clicks the middle of an area of a control at its place on the screen, as a user's mouse does.
+        public static void Click(Control control, System.Drawing.Rectangle area)
+        {
+            var point = control.PointToScreen(new System.Drawing.Point(area.X + area.Width / 2, area.Y + area.Height / 2));
+            Process.Start("xdotool", "mousemove --sync " + point.X + " " + point.Y + " click 1").WaitForExit();
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(50); }
+        }
+
         // Explores a folder from the Folder tab, as a user does with ButtonDirectoryExplore.
         public static void Explore(MainForm form, string folder)
         {
