@@ -316,6 +316,7 @@ namespace File_Checksum_Utility
                                 // Changing an existing row leaves the DataSet with pending
                                 // changes, which is what makes SaveData write the file.
                                 dataView[0][valueCol1] = Value;
+                                retVal = true;
                             }
                             else
                             {
@@ -326,6 +327,7 @@ namespace File_Checksum_Utility
                                     rowApp[valueCol1] = Value;
                                     mainDS.Tables[idTable].Rows.Add(rowApp);
                                     mainLastIdTable = idTable;
+                                    retVal = true;
                                 }
                             }
                         }

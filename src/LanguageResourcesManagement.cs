@@ -20,11 +20,12 @@ namespace File_Checksum_Utility
             // Builds the language file from a fresh MainForm: the form caption goes in first, then
             // every supported control's texts and tooltips, and the result is saved.
             LocalizationMgnt loc = null;
+            MainForm myForm = null;
 
             try
             {
                 loc = new LocalizationMgnt();
-                MainForm myForm = new MainForm();
+                myForm = new MainForm();
 
                 if (loc != null)
                 {
@@ -51,6 +52,8 @@ namespace File_Checksum_Utility
             finally
             {                
                 loc = null;
+                // The form was only read, never shown, so it is released here with its components.
+                myForm?.Dispose();
             }
         }
 
@@ -186,6 +189,7 @@ namespace File_Checksum_Utility
                         {
                             case "TextBox":
                             case "CheckBox":
+                            case "RadioButton":
                             case "Button":
                             case "Label":   // and TextBox
                                 if (Strings.Len(theControl.Text) > 0)
@@ -257,6 +261,7 @@ namespace File_Checksum_Utility
                             case "TabControl":
                             // Containers without text of their own are only walked into.
                             case "TableLayoutPanel":
+                            case "Panel":
                                 // We are going to do the control inside
                                 GetAllFormControls(theControl.Controls, theToolTipLanguage, idTable);
                                 break;

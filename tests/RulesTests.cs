@@ -44,7 +44,8 @@ namespace File_Checksum_Utility.Tests
                 File.WriteAllText(file, "changed on disk");
                 Assert.True(data.SaveData());
                 Assert.Equal("changed on disk", File.ReadAllText(file));
-                data.SetValue("c", "3", 1);
+                Assert.True(data.SetValue("c", "3", 1));
+                Assert.True(data.SetValue("b", "2", 1));
                 Assert.True(data.SaveData());
                 Assert.Equal(new[] { "[F]", "first=1", "[Main=English/en]", "a=1", "b=2", "c=3", "[Main=French/fr]", "a=un" }, File.ReadAllLines(file));
             });
