@@ -208,7 +208,7 @@ namespace File_Checksum_Utility {
                     try {
                           IEnumerable<string> subDir = Directory.EnumerateDirectories(mainDir).OrderBy(x => x);
                           foreach (string aDir in subDir) {
-                            ExploreDirectoryTable(worker, e, ref theTable, aDir, addSubDirectories, filterList);
+                            ExploreDirectoryTable(worker, e, ref theTable, aDir, addSubDirectories, filterList, childNode);
                         }
                     }
                     catch (System.Exception ex) {
@@ -334,8 +334,8 @@ namespace File_Checksum_Utility {
         private void ListDirectoryFile_KeyPress(System.Object sender, KeyPressEventArgs e) {
             try {
                 if (ListDirectoryFile.SelectedItems.Count > 0) {
-                    Clipboard.Clear();
                     if (Control.ModifierKeys == Keys.Control && Strings.Asc(e.KeyChar) == 3) {
+                        Clipboard.Clear();
                         var lineStr = "";
                         for (int pos = 0; pos <= ListDirectoryFile.SelectedItems[0].SubItems.Count - 1; pos++) {
                             lineStr = lineStr + ListDirectoryFile.SelectedItems[0].SubItems[pos].Text + " ";
@@ -345,6 +345,7 @@ namespace File_Checksum_Utility {
                 }
             }
             catch (Exception ex) {
+                CommonDataManagement.AddError("Copying item to clipboard operation failed.", ex, null, null);
             }
         }
 

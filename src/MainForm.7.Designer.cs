@@ -38,7 +38,7 @@ namespace File_Checksum_Utility
                             xx = -1;
                             foreach (System.Windows.Forms.ListViewGroup TheGroup in ListDirectoryFile.Groups)
                             {
-                                if (Operators.CompareString(TheGroup.Name, System.Linq.Enumerable.Last(Strings.Split(TheDirectoryRow["Path"].ToString(), Conversions.ToString(IO.Path.DirectorySeparatorChar), -1, Microsoft.VisualBasic.CompareMethod.Binary)), false) == 0)
+                                if (Operators.CompareString(TheGroup.Name, TheDirectoryRow["Path"].ToString(), false) == 0)
                                 {
                                     if (TheGroup.Tag is object)
                                     {
@@ -57,7 +57,7 @@ namespace File_Checksum_Utility
                                     continue;
                                 }
 
-                                mnProdGroup.Name = System.Linq.Enumerable.Last(Strings.Split(TheDirectoryRow["Path"].ToString(), Conversions.ToString(IO.Path.DirectorySeparatorChar), -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                                mnProdGroup.Name = TheDirectoryRow["Path"].ToString();
                                 mnProdGroup.Header = TheDirectoryRow["Path"].ToString();
                                 try
                                 {
@@ -155,7 +155,7 @@ namespace File_Checksum_Utility
                                 xx = -1;
                                 foreach (System.Windows.Forms.ListViewGroup TheGroup in ListDirectoryFile2.Groups)
                                 {
-                                    if (Operators.CompareString(TheGroup.Name, System.Linq.Enumerable.Last(Strings.Split(TheDirectoryRow["Path"].ToString(), Conversions.ToString(IO.Path.DirectorySeparatorChar), -1, Microsoft.VisualBasic.CompareMethod.Binary)), false) == 0)
+                                    if (Operators.CompareString(TheGroup.Name, TheDirectoryRow["Path"].ToString(), false) == 0)
                                     {
                                         if (TheGroup.Tag is object)
                                         {
@@ -174,7 +174,7 @@ namespace File_Checksum_Utility
                                         continue;
                                     }
 
-                                    mnProdGroup.Name = System.Linq.Enumerable.Last(Strings.Split(TheDirectoryRow["Path"].ToString(), Conversions.ToString(IO.Path.DirectorySeparatorChar), -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                                    mnProdGroup.Name = TheDirectoryRow["Path"].ToString();
                                     mnProdGroup.Header = TheDirectoryRow["Path"].ToString();
                                     try
                                     {
@@ -418,9 +418,9 @@ namespace File_Checksum_Utility
                     return;
                 }
 
-                System.Windows.Forms.Clipboard.Clear();
                 if (System.Windows.Forms.Control.ModifierKeys == System.Windows.Forms.Keys.Control && Strings.Asc(e.KeyChar) == 3)
                 {
+                    System.Windows.Forms.Clipboard.Clear();
                     string CopiedDataSet = null;
                     for (int TheIndex = 0, loopTo = checked(ListFileDetail.SelectedItems[0].SubItems.Count - 1); TheIndex <= loopTo; TheIndex++)
                         CopiedDataSet = CopiedDataSet + ListFileDetail.SelectedItems[0].SubItems[TheIndex].Text + " ";
@@ -431,6 +431,7 @@ namespace File_Checksum_Utility
             {
                 ProjectData.SetProjectError(ex);
                 Exception exc = ex;
+                CommonDataManagement.AddError("Copying item to clipboard operation failed.", exc, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -531,9 +532,9 @@ namespace File_Checksum_Utility
                     return;
                 }
 
-                System.Windows.Forms.Clipboard.Clear();
                 if (System.Windows.Forms.Control.ModifierKeys == System.Windows.Forms.Keys.Control && Strings.Asc(e.KeyChar) == 3)
                 {
+                    System.Windows.Forms.Clipboard.Clear();
                     string CopiedDataSet = null;
                     for (int TheIndex = 0, loopTo = checked(ListDirectoryFile2.SelectedItems[0].SubItems.Count - 1); TheIndex <= loopTo; TheIndex++)
                         CopiedDataSet = CopiedDataSet + ListDirectoryFile2.SelectedItems[0].SubItems[TheIndex].Text + " ";
@@ -544,6 +545,7 @@ namespace File_Checksum_Utility
             {
                 ProjectData.SetProjectError(ex);
                 Exception exc = ex;
+                CommonDataManagement.AddError("Copying item to clipboard operation failed.", exc, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -612,9 +614,9 @@ namespace File_Checksum_Utility
                     return;
                 }
 
-                System.Windows.Forms.Clipboard.Clear();
                 if (System.Windows.Forms.Control.ModifierKeys == System.Windows.Forms.Keys.Control && Strings.Asc(e.KeyChar) == 3)
                 {
+                    System.Windows.Forms.Clipboard.Clear();
                     string CopiedDataSet = null;
                     for (int TheIndex = 0, loopTo = checked(ListExtensionCounter.SelectedItems[0].SubItems.Count - 1); TheIndex <= loopTo; TheIndex++)
                         CopiedDataSet = CopiedDataSet + ListExtensionCounter.SelectedItems[0].SubItems[TheIndex].Text + " ";
@@ -625,6 +627,7 @@ namespace File_Checksum_Utility
             {
                 ProjectData.SetProjectError(ex);
                 Exception exc = ex;
+                CommonDataManagement.AddError("Copying item to clipboard operation failed.", exc, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -663,9 +666,9 @@ namespace File_Checksum_Utility
                     return;
                 }
 
-                System.Windows.Forms.Clipboard.Clear();
                 if (System.Windows.Forms.Control.ModifierKeys == System.Windows.Forms.Keys.Control && Strings.Asc(e.KeyChar) == 3)
                 {
+                    System.Windows.Forms.Clipboard.Clear();
                     string CopiedDataSet = null;
                     for (int TheIndex = 0, loopTo = checked(ListError.SelectedItems[0].SubItems.Count - 1); TheIndex <= loopTo; TheIndex++)
                         CopiedDataSet = CopiedDataSet + ListError.SelectedItems[0].SubItems[TheIndex].Text + " ";
@@ -676,6 +679,7 @@ namespace File_Checksum_Utility
             {
                 ProjectData.SetProjectError(ex);
                 Exception exc = ex;
+                CommonDataManagement.AddError("Copying item to clipboard operation failed.", exc, null, null);
                 ProjectData.ClearProjectError();
             }
         }

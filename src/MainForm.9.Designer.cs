@@ -165,9 +165,9 @@ namespace File_Checksum_Utility
 				{
 					return;
 				}
-				Clipboard.Clear();
 				if (Control.ModifierKeys == Keys.Control && Microsoft.VisualBasic.Strings.Asc(e.KeyChar) == 3)
 				{
+					Clipboard.Clear();
 					string str = null;
 					int num = checked(this.ListDirectoryInfo.SelectedItems[0].SubItems.Count - 1);
 					for (int i = 0; i <= num; i = checked(i + 1))
@@ -180,6 +180,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
+				CommonDataManagement.AddError("Copying item to clipboard operation failed.", ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -188,7 +189,7 @@ namespace File_Checksum_Utility
 		{
 			try
 			{
-				if (this.ListDirectoryInfo.SelectedItems[0].Tag != null && Directory.Exists(this.ListDirectoryInfo.SelectedItems[0].Tag.ToString()))
+				if (this.ListDirectoryInfo.SelectedItems.Count > 0 && this.ListDirectoryInfo.SelectedItems[0].Tag != null && Directory.Exists(this.ListDirectoryInfo.SelectedItems[0].Tag.ToString()))
 				{
 					OpenWithDesktop(this.ListDirectoryInfo.SelectedItems[0].Tag.ToString());
 				}
@@ -481,7 +482,7 @@ namespace File_Checksum_Utility
 			try
 			{
 				Application.OpenForms[0].Cursor = Cursors.WaitCursor;
-				if (this.ListDirectoryFile.SelectedItems.Count > 0 & this.ListDirectoryFile.SelectedItems[0].Tag != null)
+				if (this.ListDirectoryFile.SelectedItems.Count > 0 && this.ListDirectoryFile.SelectedItems[0].Tag != null)
 				{
 					this.TextFile.Text = Conversions.ToString(this.ListDirectoryFile.SelectedItems[0].Tag);
 					if (File.Exists(this.TextFile.Text))
@@ -508,7 +509,7 @@ namespace File_Checksum_Utility
 			string text = null;
 			try
 			{
-				if (this.ListDirectoryFile.SelectedItems.Count > 0 & this.ListDirectoryFile.SelectedItems[0].Tag != null)
+				if (this.ListDirectoryFile.SelectedItems.Count > 0 && this.ListDirectoryFile.SelectedItems[0].Tag != null)
 				{
 					this.TextFile.Text = Conversions.ToString(this.ListDirectoryFile.SelectedItems[0].Tag);
 					if (!File.Exists(this.TextFile.Text))
@@ -518,7 +519,7 @@ namespace File_Checksum_Utility
 				}
 				string extension = Path.GetExtension(this.TextFile.Text);
 				extension = extension.Replace(".", "");
-				text = this.SelectNewFileName(extension + " (*." + extension + ")|*." + extension + "|All files (*.*)|*.*", extension, this.ListDirectoryFile.SelectedItems[0].Text, this.LabelFileDirectory.Text, this.ToolButtonCopy.ToolTipText);
+				text = this.SelectNewFileName(extension + " (*." + extension + ")|*." + extension + "|All files (*.*)|*.*", extension, Path.GetFileName(this.TextFile.Text), this.LabelFileDirectory.Text, this.ToolButtonCopy.ToolTipText);
 				if (Microsoft.VisualBasic.Strings.Len(text) > 0)
 				{
 					Application.OpenForms[0].Cursor = Cursors.WaitCursor;
@@ -543,7 +544,7 @@ namespace File_Checksum_Utility
 			string text = null;
 			try
 			{
-				if (this.ListDirectoryFile.SelectedItems.Count > 0 & this.ListDirectoryFile.SelectedItems[0].Tag != null)
+				if (this.ListDirectoryFile.SelectedItems.Count > 0 && this.ListDirectoryFile.SelectedItems[0].Tag != null)
 				{
 					this.TextFile.Text = Conversions.ToString(this.ListDirectoryFile.SelectedItems[0].Tag);
 					if (!File.Exists(this.TextFile.Text))
@@ -553,7 +554,7 @@ namespace File_Checksum_Utility
 				}
 				string extension = Path.GetExtension(this.TextFile.Text);
 				extension = extension.Replace(".", "");
-				text = this.SelectNewFileName(extension + " (*." + extension + ")|*." + extension + "|All files (*.*)|*.*", extension, this.ListDirectoryFile.SelectedItems[0].Text, this.LabelFileDirectory.Text, this.ToolButtonRename.ToolTipText);
+				text = this.SelectNewFileName(extension + " (*." + extension + ")|*." + extension + "|All files (*.*)|*.*", extension, Path.GetFileName(this.TextFile.Text), this.LabelFileDirectory.Text, this.ToolButtonRename.ToolTipText);
 				if (Microsoft.VisualBasic.Strings.Len(text) <= 0)
 				{
 					return;
@@ -564,13 +565,17 @@ namespace File_Checksum_Utility
 					if (Operators.CompareString(Path.GetDirectoryName(text), this.LabelFileDirectory.Text, false) == 0)
 					{
 						this.TextFile.Text = text;
-						this.ListDirectoryFile.SelectedItems[0].Tag = text;
-						this.ListDirectoryFile.SelectedItems[0].Text = Path.GetFileName(text);
+						if (this.ListDirectoryFile.SelectedItems.Count > 0)
+						{
+							this.ListDirectoryFile.SelectedItems[0].Tag = text;
+							this.ListDirectoryFile.SelectedItems[0].Text = Path.GetFileName(text);
+						}
 					}
 					else
 					{
 						this.TextFile.Text = null;
-						this.ListDirectoryFile.Items.Remove(this.ListDirectoryFile.SelectedItems[0]);
+						if (this.ListDirectoryFile.SelectedItems.Count > 0)
+							this.ListDirectoryFile.Items.Remove(this.ListDirectoryFile.SelectedItems[0]);
 					}
 				}
 			}
@@ -592,7 +597,7 @@ namespace File_Checksum_Utility
 			string text = null;
 			try
 			{
-				if (this.ListDirectoryFile.SelectedItems.Count > 0 & this.ListDirectoryFile.SelectedItems[0].Tag != null)
+				if (this.ListDirectoryFile.SelectedItems.Count > 0 && this.ListDirectoryFile.SelectedItems[0].Tag != null)
 				{
 					this.TextFile.Text = Conversions.ToString(this.ListDirectoryFile.SelectedItems[0].Tag);
 					if (!File.Exists(this.TextFile.Text))
@@ -608,7 +613,8 @@ namespace File_Checksum_Utility
 					if (!File.Exists(text))
 					{
 						this.TextFile.Text = null;
-						this.ListDirectoryFile.Items.Remove(this.ListDirectoryFile.SelectedItems[0]);
+						if (this.ListDirectoryFile.SelectedItems.Count > 0)
+							this.ListDirectoryFile.Items.Remove(this.ListDirectoryFile.SelectedItems[0]);
 					}
 				}
 			}

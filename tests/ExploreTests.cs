@@ -41,15 +41,20 @@ namespace File_Checksum_Utility.Tests
             {
                 var form = Ui.FreshForm();
                 form.CheckBackgroundMode.Checked = true;
-                string dir = Ui.NewFolder("a.txt", "hello\n", "c.log", "other\n", "sub/b.txt", "hello\n");
+                string dir = Ui.NewFolder("a.txt", "hello\n", "c.log", "other\n", "sub/b.txt", "hello\n", "more/sub/d.txt", "bye\n");
                 Ui.Explore(form, dir);
 
-                Assert.Equal(new[] { "a.txt", "b.txt", "c.log" }, Names(form.ListDirectoryFile));
+                Assert.Equal(new[] { "a.txt", "b.txt", "c.log", "d.txt" }, Names(form.ListDirectoryFile));
                 var a = form.ListDirectoryFile.Items.Cast<ListViewItem>().First(i => i.Text == "a.txt");
                 Assert.Equal(HelloMD5, a.SubItems[1].Text);
-                Assert.Equal("3", form.LabelFilesCountValue.Text);
+                Assert.Equal("4", form.LabelFilesCountValue.Text);
                 Assert.Equal(form.ButtonDuplicateFileOther.BackColor,
                     form.ListDirectoryFile.Items.Cast<ListViewItem>().First(i => i.Text == "b.txt").BackColor);
+                // Two folders of the same name keep their own groups, and the tree holds every subfolder.
+                Assert.StartsWith(Path.Combine(dir, "sub") + " = ", form.ListDirectoryFile.Items.Cast<ListViewItem>().First(i => i.Text == "b.txt").Group.Header);
+                var folderNode = form.TreeViewDirectories.Nodes[0].Nodes[0];
+                Assert.Equal(new[] { "more", "sub" }, folderNode.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(22, ((DirectoryInformaion.ClassDirectoryInfo)folderNode.Tag).CumulativeBytes);
             });
         }
 

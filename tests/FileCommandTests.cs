@@ -1,7 +1,5 @@
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -67,11 +65,10 @@ namespace File_Checksum_Utility.Tests
                 string dir = Ui.NewFolder("a.txt", "hello\n");
                 Ui.Explore(form, dir);
                 Select(form, "a.txt");
-                form.ListDirectoryFile.Focus();
-                Process.Start("xdotool", "windowfocus --sync " + form.Handle.ToInt64()).WaitForExit();
-                Application.DoEvents();
-                Process.Start("xdotool", "key ctrl+c").WaitForExit();
-                for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                Clipboard.SetText("kept");
+                Ui.Press(form, form.ListDirectoryFile, "x");
+                Assert.Equal("kept", Clipboard.GetText());
+                Ui.Press(form, form.ListDirectoryFile, "ctrl+c");
                 Assert.StartsWith("a.txt B1946AC92492D2347C6235B4D2611184 6 bytes", Clipboard.GetText());
             });
         }

@@ -37,6 +37,11 @@ namespace File_Checksum_Utility.Tests
                 Assert.Contains("Folder size|8 bytes|8|57.14%", rows);
                 Assert.Contains("Size with subfolders|14 bytes|14|100.00%", rows);
                 Assert.Equal(new[] { "big|4 bytes|4|28.57%", "small|2 bytes|2|14.29%" }, rows.Skip(rows.Length - 2));
+                // Only Ctrl+C touches the clipboard.
+                form.ListDirectoryInfo.Items[0].Selected = true;
+                Clipboard.SetText("kept");
+                Ui.Press(form, form.ListDirectoryInfo, "x");
+                Assert.Equal("kept", Clipboard.GetText());
 
                 ClickNode(form.TreeViewDirectories, driveNode);
                 rows = Rows(form.ListDirectoryInfo);

@@ -171,6 +171,16 @@ namespace File_Checksum_Utility.Tests
             for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(50); }
         }
 
+        // Presses keys on a control of the form, as a user does on the keyboard.
+        public static void Press(Form form, Control control, string keys)
+        {
+            control.Focus();
+            Process.Start("xdotool", "windowfocus --sync " + form.Handle.ToInt64()).WaitForExit();
+            Application.DoEvents();
+            Process.Start("xdotool", "key " + keys).WaitForExit();
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(50); }
+        }
+
         // Explores a folder from the Folder tab, as a user does with ButtonDirectoryExplore.
         public static void Explore(MainForm form, string folder)
         {
