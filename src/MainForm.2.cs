@@ -398,7 +398,7 @@ namespace File_Checksum_Utility
 				if (this.CheckBeforeExport() == false)
 					return;
 
-				xmlFileName = this.SelectNewFileName("Xml (*.xml)|*.xml", "xml", null, null, this.ToolButtonExportCSV.Text);
+				xmlFileName = this.SelectNewFileName("Xml (*.xml)|*.xml", "xml", null, null, this.ToolButtonExportXML.Text);
 
 				if (Strings.Len(xmlFileName) <= 0)
 					return;

@@ -617,6 +617,8 @@ namespace File_Checksum_Utility
 
                 if ((!CheckSavePreferences.Checked) & (ListLanguageSelection.Items.Count > 0))
                 {
+                    // The change of selection loads the language, which loading mode would skip.
+                    LoadingMode = false;
                     ListLanguageSelection.SelectedIndex = 0;
                 }
                 else

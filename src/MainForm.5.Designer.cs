@@ -22,7 +22,7 @@ namespace File_Checksum_Utility
 					return;
 				}
 
-				theNewFileName = SelectNewFileName("Html (*.Html)|*.Html", "Html", null, null, ToolButtonExportCSV.Text);
+				theNewFileName = SelectNewFileName("Html (*.Html)|*.Html", "Html", null, null, ToolButtonExportHTML.Text);
 				if (!(Strings.Len(theNewFileName) > 0))
 				{
 					return;
@@ -49,12 +49,12 @@ namespace File_Checksum_Utility
 					{
 						theHTMLFile.WriteLine("\t\t<tr>");
 						theHTMLFile.WriteLine("\t\t\t<td style=\"text-align: center;\">Directory</td>");
-						theHTMLFile.WriteLine("\t\t\t<td>" + System.IO.Path.GetDirectoryName(TextFile.Text) + "</td>");
+						theHTMLFile.WriteLine("\t\t\t<td>" + System.Net.WebUtility.HtmlEncode(System.IO.Path.GetDirectoryName(TextFile.Text)) + "</td>");
 						theHTMLFile.WriteLine("\t\t</tr>");
 					}
 					theHTMLFile.WriteLine("\t\t<tr>");
 					theHTMLFile.WriteLine("\t\t\t<td style=\"text-align: center;\">File name</td>");
-					theHTMLFile.WriteLine("\t\t\t<td>" + System.IO.Path.GetFileName(TextFile.Text) + "</td>");
+					theHTMLFile.WriteLine("\t\t\t<td>" + System.Net.WebUtility.HtmlEncode(System.IO.Path.GetFileName(TextFile.Text)) + "</td>");
 					theHTMLFile.WriteLine("\t\t</tr>");
 					theHTMLFile.WriteLine("\t\t<tr>");
 					theHTMLFile.WriteLine("\t\t\t<td style=\"text-align: center;\">" + LabelMD5.Text + "</td>");
@@ -116,7 +116,7 @@ namespace File_Checksum_Utility
 							theDirRef = theListViewItem.Group.Header;
 							theHTMLFile.WriteLine("\t\t<tr style=\"background-color: #666666; color: #FFFFFF;\">");
 							theHTMLFile.WriteLine("\t\t\t<td style=\"text-align: right; font-weight: bold\">Directory</td>");
-							theHTMLFile.WriteLine("\t\t\t<td style=\"font-weight: bold\">" + theListViewItem.Group.Header + "</td>");
+							theHTMLFile.WriteLine("\t\t\t<td style=\"font-weight: bold\">" + System.Net.WebUtility.HtmlEncode(theListViewItem.Group.Header) + "</td>");
 							theHTMLFile.WriteLine("\t\t</tr>");
 						}
 
@@ -126,7 +126,7 @@ namespace File_Checksum_Utility
 							theHTMLFile.WriteLine("\t\t\t<td style=\"text-align: right;\">" + theCol.Text + "</td>");
 							if (theListViewItem.SubItems.Count - 1 >= theCol.Index)
 							{
-								theHTMLFile.WriteLine("\t\t\t<td>" + theListViewItem.SubItems[theCol.Index].Text + "</td>");
+								theHTMLFile.WriteLine("\t\t\t<td>" + System.Net.WebUtility.HtmlEncode(theListViewItem.SubItems[theCol.Index].Text) + "</td>");
 							}
 							else
 							{
@@ -136,7 +136,7 @@ namespace File_Checksum_Utility
 						}
 
 						theHTMLFile.WriteLine("\t\t<tr style=\"background-color: #CCCCCC; height: 1px\">");
-						theHTMLFile.WriteLine("\t\t\t<td colspan=" + Conversions.ToString(ListDirectoryFile.Columns.Count) + "></td>");
+						theHTMLFile.WriteLine("\t\t\t<td colspan=" + Conversions.ToString(theListView.Columns.Count) + "></td>");
 						theHTMLFile.WriteLine("\t\t</tr>");
 					}
 				}
@@ -175,7 +175,7 @@ namespace File_Checksum_Utility
 					return;
 				}
 
-				theNewFileName = SelectNewFileName("Text (*.txt)|*.txt", "txt", null, null, ToolButtonExportCSV.Text);
+				theNewFileName = SelectNewFileName("Text (*.txt)|*.txt", "txt", null, null, ToolButtonExportTXT.Text);
 				if (!(Strings.Len(theNewFileName) > 0))
 				{
 					return;
@@ -446,7 +446,8 @@ namespace File_Checksum_Utility
 				var argUFlag1 = 273;
 				var argUFlag = Convert.ToUInt32(argUFlag1);
 				SHGetFileInfo(argpszPath, argdwFileAttributes, ref theSHFileInfo, argcbFileInfo, argUFlag);
-				theIcon = Icon.FromHandle(theSHFileInfo.hIcon).ToBitmap();
+				using (Icon theShellIcon = Icon.FromHandle(theSHFileInfo.hIcon))
+					theIcon = theShellIcon.ToBitmap();
 			}
 			catch (Exception ex)
 			{
@@ -457,6 +458,9 @@ namespace File_Checksum_Utility
 			}
 			finally
 			{
+				// The shell hands over its own copy of the icon, which is released once copied.
+				if (theSHFileInfo.hIcon != IntPtr.Zero)
+					DestroyIcon(theSHFileInfo.hIcon);
 				theSHFileInfo = default;
 			}
 			return theIcon;
@@ -472,8 +476,11 @@ namespace File_Checksum_Utility
 				{
 					// Get file type
 					var argExtension = theExt;
-					string argsKeyName = Conversions.ToString(Strings.StrConv(My.MyProject.Computer.Registry.ClassesRoot.OpenSubKey(argExtension).GetValue("").ToString(), Microsoft.VisualBasic.VbStrConv.ProperCase, 0));
-					theType = argsKeyName;
+					using (var theClassKey = My.MyProject.Computer.Registry.ClassesRoot.OpenSubKey(argExtension))
+					{
+						string argsKeyName = Conversions.ToString(Strings.StrConv(theClassKey.GetValue("").ToString(), Microsoft.VisualBasic.VbStrConv.ProperCase, 0));
+						theType = argsKeyName;
+					}
 				}
 				catch (Exception e2)
 				{

@@ -31,6 +31,7 @@ namespace File_Checksum_Utility
                 TextSHA512.Text = null;
                 TextRIPEMD160.Text = null;
                 PictureIconFile.Visible = false;
+                PictureIconFile.Image?.Dispose();
                 PictureIconFile.Image = null;
                 TextFile.BackColor = System.Drawing.SystemColors.Window;
 
@@ -209,7 +210,8 @@ namespace File_Checksum_Utility
 
                     // If the icon extraction throws, the catch below logs it and the hashes and
                     // details already filled in are kept.
-                    PictureIconFile.Image = System.Drawing.Icon.ExtractAssociatedIcon(TextFile.Text).ToBitmap();
+                    using (System.Drawing.Icon theAssociatedIcon = System.Drawing.Icon.ExtractAssociatedIcon(TextFile.Text))
+                        PictureIconFile.Image = theAssociatedIcon.ToBitmap();
                     if (PictureIconFile.Image != null)
                     {
                         PictureIconFile.Visible = true;

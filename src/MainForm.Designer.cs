@@ -690,5 +690,8 @@ namespace File_Checksum_Utility
 
         [DllImport("Shell32.dll", EntryPoint = "SHGetFileInfo")]
         private static extern IntPtr SHGetFileInfo(string pszPath, uint dwFileAttributes, ref MainForm.SHFILEINFO psfi, uint cbFileInfo, uint uFlags);
+
+        [DllImport("User32.dll", EntryPoint = "DestroyIcon")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
     }
 }
