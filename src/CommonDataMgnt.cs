@@ -102,10 +102,9 @@ namespace File_Checksum_Utility
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(e);
-                var ex = e;
+                ProjectData.SetProjectError(ex);
                 _ = Interaction.MsgBox("Displaying error message operation failed." + Environment.NewLine + Environment.NewLine + "Source: " + ex.Source + Environment.NewLine + "Message: " + ex.Message, MsgBoxStyle.Critical, MyProject.Application.Info.Title);
                 ProjectData.ClearProjectError();
             }
@@ -160,10 +159,9 @@ namespace File_Checksum_Utility
                         AddError(Resources.MsgErr4);
                     }
                 }
-                catch (Exception e)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(e);
-                    var ex = e;
+                    ProjectData.SetProjectError(ex);
                     AddError("Creating class object INI operation failed.", ex);
                     ProjectData.ClearProjectError();
                 }
@@ -194,10 +192,9 @@ namespace File_Checksum_Utility
                         retVal = true;
                     }
                 }
-                catch (Exception e)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(e);
-                    var ex = e;
+                    ProjectData.SetProjectError(ex);
                     AddError("Adding new table operation failed: " + nameTable, ex);
                     ProjectData.ClearProjectError();
                 }
@@ -232,10 +229,9 @@ namespace File_Checksum_Utility
                         }
                     }
                 }
-                catch (Exception e)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(e);
-                    var ex = e;
+                    ProjectData.SetProjectError(ex);
                     AddError("Getting table id from name and context operation failed: " + theName + "/" + theContext, ex);
                     ProjectData.ClearProjectError();
                 }
@@ -278,10 +274,9 @@ namespace File_Checksum_Utility
                         }
                     }
                 }
-                catch (Exception e)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(e);
-                    var ex = e;
+                    ProjectData.SetProjectError(ex);
                     AddError("Getting preference value operation failed: " + Key, ex);
                     ProjectData.ClearProjectError();
                 }
@@ -337,10 +332,9 @@ namespace File_Checksum_Utility
                         AddError(Resources.MsgErr3);
                     }
                 }
-                catch (Exception e)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(e);
-                    var ex = e;
+                    ProjectData.SetProjectError(ex);
                     AddError("Setting preference value operation failed: " + Key + "/" + Value, ex);
                     ProjectData.ClearProjectError();
                 }
@@ -431,10 +425,9 @@ namespace File_Checksum_Utility
                         }
                     }
                 }
-                catch (Exception e)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(e);
-                    var ex = e;
+                    ProjectData.SetProjectError(ex);
                     AddError("Reading preferences file operation failed: " + Filename, ex);
                     ProjectData.ClearProjectError();
                 }
@@ -519,10 +512,9 @@ namespace File_Checksum_Utility
                         mainDS.AcceptChanges();
                     }
                 }
-                catch (Exception e)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(e);
-                    var ex = e;
+                    ProjectData.SetProjectError(ex);
                     retVal = false;
                     AddError("Saving data table content operation failed: " + Filename, ex);
                     ProjectData.ClearProjectError();
@@ -590,7 +582,6 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var e = ex;
                 ProjectData.ClearProjectError();
             }
 
@@ -658,7 +649,6 @@ namespace File_Checksum_Utility
                     catch (Exception e)
                     {
                         ProjectData.SetProjectError(e);
-                        var ex = e;
                         _Path = null;
                         ProjectData.ClearProjectError();
                     }
@@ -689,7 +679,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     ProjectData.ClearProjectError();
                 }
             }
@@ -739,7 +728,6 @@ namespace File_Checksum_Utility
                     catch (Exception e)
                     {
                         ProjectData.SetProjectError(e);
-                        var ex = e;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -829,7 +817,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     ProjectData.ClearProjectError();
                 }
 
@@ -854,7 +841,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     ProjectData.ClearProjectError();
                 }
 
@@ -882,7 +868,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     ProjectData.ClearProjectError();
                 }
 
@@ -905,7 +890,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     ProjectData.ClearProjectError();
                 }
 
@@ -932,7 +916,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     ProjectData.ClearProjectError();
                 }
 
@@ -949,7 +932,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     retVal = null;
                     ProjectData.ClearProjectError();
                 }
@@ -967,7 +949,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     retVal = null;
                     ProjectData.ClearProjectError();
                 }
@@ -989,7 +970,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     retVal = null;
                     ProjectData.ClearProjectError();
                 }
@@ -1010,7 +990,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     retVal = null;
                     ProjectData.ClearProjectError();
                 }
@@ -1038,7 +1017,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     ProjectData.ClearProjectError();
                 }
             }
@@ -1065,7 +1043,6 @@ namespace File_Checksum_Utility
                 catch (Exception e)
                 {
                     ProjectData.SetProjectError(e);
-                    var ex = e;
                     ProjectData.ClearProjectError();
                 }
             }

@@ -68,7 +68,6 @@ namespace File_Checksum_Utility
                                 catch (Exception ex)
                                 {
                                     ProjectData.SetProjectError(ex);
-                                    Exception ex1 = ex;
                                     ProjectData.ClearProjectError();
                                 }
 
@@ -117,8 +116,7 @@ namespace File_Checksum_Utility
                             catch (Exception ex)
                             {
                                 ProjectData.SetProjectError(ex);
-                                Exception exc = ex;
-                                CommonDataManagement.AddError("Getting file statistics from Table operation failed: " + TheDirectoryRow["Name"].ToString(), exc, null, ListError);
+                                CommonDataManagement.AddError("Getting file statistics from Table operation failed: " + TheDirectoryRow["Name"].ToString(), ex, null, ListError);
                                 ProjectData.ClearProjectError();
                             }
                         }
@@ -127,8 +125,7 @@ namespace File_Checksum_Utility
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception exc = ex;
-                    CommonDataManagement.AddError("From Table, accessing directory exploration operation failed: " + TextDirectory.Text, exc, null, ListError);
+                    CommonDataManagement.AddError("From Table, accessing directory exploration operation failed: " + TextDirectory.Text, ex, null, ListError);
                     ProjectData.ClearProjectError();
                 }
                 finally
@@ -185,7 +182,6 @@ namespace File_Checksum_Utility
                                     catch (Exception ex)
                                     {
                                         ProjectData.SetProjectError(ex);
-                                        Exception ex1 = ex;
                                         ProjectData.ClearProjectError();
                                     }
 
@@ -206,8 +202,7 @@ namespace File_Checksum_Utility
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception exc = ex;
-                        CommonDataManagement.AddError("From Table, accessing second directory exploration operation failed: " + TextDirectory2.Text, exc, null, ListError);
+                        CommonDataManagement.AddError("From Table, accessing second directory exploration operation failed: " + TextDirectory2.Text, ex, null, ListError);
                         ProjectData.ClearProjectError();
                     }
                     finally
@@ -253,8 +248,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("From Table, completing directory exploration operation failed: " + TextDirectory.Text, exc, null, ListError);
+                CommonDataManagement.AddError("From Table, completing directory exploration operation failed: " + TextDirectory.Text, ex, null, ListError);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -288,8 +282,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Stopping directory exploration operation failed.", exc, null, ListError);
+                CommonDataManagement.AddError("Stopping directory exploration operation failed.", ex, null, ListError);
                 ProjectData.ClearProjectError();
             }
         }
@@ -310,8 +303,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Checking folder operation failed: " + TextDirectory.Text, exc, null, null);
+                CommonDataManagement.AddError("Checking folder operation failed: " + TextDirectory.Text, ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -342,8 +334,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Selecting second folder operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Selecting second folder operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -365,8 +356,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Launching folders comparison operation failed: " + TextDirectory.Text, exc, null, null);
+                CommonDataManagement.AddError("Launching folders comparison operation failed: " + TextDirectory.Text, ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -382,8 +372,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Unable to swap folders.", exc, null, null);
+                CommonDataManagement.AddError("Unable to swap folders.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -403,8 +392,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Setting File Detail column width operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Setting File Detail column width operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -430,8 +418,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Copying item to clipboard operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Copying item to clipboard operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -469,8 +456,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Checking file's value operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Checking file's value operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -494,8 +480,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Setting second Directory column width operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Setting second Directory column width operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -517,8 +502,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Selecting item from comparison list operation failed: " + LabelFileDirectory2.Text, exc, null, null);
+                CommonDataManagement.AddError("Selecting item from comparison list operation failed: " + LabelFileDirectory2.Text, ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -544,8 +528,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Copying item to clipboard operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Copying item to clipboard operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -563,8 +546,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Selecting file from comparison list operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Selecting file from comparison list operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -599,8 +581,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Setting Statistics column width operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Setting Statistics column width operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -626,8 +607,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Copying item to clipboard operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Copying item to clipboard operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -651,8 +631,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Setting File Detail column width operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Setting File Detail column width operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -678,8 +657,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Copying item to clipboard operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Copying item to clipboard operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -705,8 +683,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Selecting Tab directory operation failed: " + TabDirectory.SelectedTab.Name, exc, null, null);
+                CommonDataManagement.AddError("Selecting Tab directory operation failed: " + TabDirectory.SelectedTab.Name, ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -729,8 +706,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Selecting Tab data operation failed: " + TabDataType.SelectedTab.Name, exc, null, null);
+                CommonDataManagement.AddError("Selecting Tab data operation failed: " + TabDataType.SelectedTab.Name, ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -744,8 +720,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Setting old-files operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Setting old-files operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -759,8 +734,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Changing old files duration operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Changing old files duration operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -783,8 +757,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Changing old files color operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Changing old files color operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -815,8 +788,7 @@ namespace File_Checksum_Utility
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                CommonDataManagement.AddError("Changing button color operation failed.", exc, null, null);
+                CommonDataManagement.AddError("Changing button color operation failed.", ex, null, null);
                 ProjectData.ClearProjectError();
             }
             finally

@@ -20,8 +20,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to display folder information: " + this.LabelDirInfoPath.Text, ex2, null, null);
+				CommonDataManagement.AddError("Unable to display folder information: " + this.LabelDirInfoPath.Text, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -38,8 +37,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to open the directory: " + this.LabelDirInfoPath.Text, ex2, null, null);
+				CommonDataManagement.AddError("Unable to open the directory: " + this.LabelDirInfoPath.Text, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -53,8 +51,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to check directory: " + this.LabelDirInfoPath.Text, ex2, null, null);
+				CommonDataManagement.AddError("Unable to check directory: " + this.LabelDirInfoPath.Text, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -71,8 +68,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to open the directory of selectd file: " + this.LabelFileDirectory.Text, ex2, null, null);
+				CommonDataManagement.AddError("Unable to open the directory of selectd file: " + this.LabelFileDirectory.Text, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -93,8 +89,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to check main directory: " + this.LabelFileDirectory.Text, ex2, null, null);
+				CommonDataManagement.AddError("Unable to check main directory: " + this.LabelFileDirectory.Text, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -111,8 +106,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to open the comparison directory of selected file: " + this.LabelFileDirectory2.Text, ex2, null, null);
+				CommonDataManagement.AddError("Unable to open the comparison directory of selected file: " + this.LabelFileDirectory2.Text, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -133,8 +127,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to check comparison directory: " + this.LabelFileDirectory2.Text, ex2, null, null);
+				CommonDataManagement.AddError("Unable to check comparison directory: " + this.LabelFileDirectory2.Text, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -151,8 +144,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Setting File TreeSize column width operation failed.", ex2, null, null);
+				CommonDataManagement.AddError("Setting File TreeSize column width operation failed.", ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -197,8 +189,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to open the directory of selected item: " + this.ListDirectoryInfo.SelectedItems[0].ToolTipText, ex2, null, null);
+				CommonDataManagement.AddError("Unable to open the directory of selected item: " + this.ListDirectoryInfo.SelectedItems[0].ToolTipText, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -216,8 +207,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to set filter option.", ex2, null, null);
+				CommonDataManagement.AddError("Unable to set filter option.", ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -299,8 +289,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to export error list content: " + text, ex2, null, null);
+				CommonDataManagement.AddError("Unable to export error list content: " + text, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -327,8 +316,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to hide error zone.", ex2, null, null);
+				CommonDataManagement.AddError("Unable to hide error zone.", ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -342,8 +330,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to hide error zone.", ex2, null, null);
+				CommonDataManagement.AddError("Unable to hide error zone.", ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -369,8 +356,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Renaming file operation failed: " + ex2.Message, ex2, null, null);
+				CommonDataManagement.AddError("Renaming file operation failed: " + ex.Message, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			return result;
@@ -391,8 +377,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Moving file operation failed: " + ex2.Message, ex2, theNewFile, null);
+				CommonDataManagement.AddError("Moving file operation failed: " + ex.Message, ex, theNewFile, null);
 				ProjectData.ClearProjectError();
 			}
 			return result;
@@ -430,8 +415,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Copying file operation failed: " + ex2.Message, ex2, null, null);
+				CommonDataManagement.AddError("Copying file operation failed: " + ex.Message, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			return result;
@@ -455,8 +439,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Displaying file details operation failed.", ex2, null, null);
+				CommonDataManagement.AddError("Displaying file details operation failed.", ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			return result;
@@ -471,8 +454,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to display details on selected file.", ex2, null, null);
+				CommonDataManagement.AddError("Unable to display details on selected file.", ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -494,8 +476,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to launch opening program on selected file.", ex2, null, null);
+				CommonDataManagement.AddError("Unable to launch opening program on selected file.", ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -529,8 +510,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to copy the selected file: " + text, ex2, null, null);
+				CommonDataManagement.AddError("Unable to copy the selected file: " + text, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -582,8 +562,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to rename/move the selected file: " + text, ex2, null, null);
+				CommonDataManagement.AddError("Unable to rename/move the selected file: " + text, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -621,8 +600,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to delete the selected files: " + text, ex2, null, null);
+				CommonDataManagement.AddError("Unable to delete the selected files: " + text, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -664,8 +642,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				CommonDataManagement.AddError("Unable to show the duplicate files.", ex2, null, null);
+				CommonDataManagement.AddError("Unable to show the duplicate files.", ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			finally
