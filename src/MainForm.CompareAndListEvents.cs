@@ -1,9 +1,7 @@
 using System;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using IO = System.IO;
-using Diagnostics = System.Diagnostics;
 
 namespace File_Checksum_Utility
 {
@@ -28,42 +26,40 @@ namespace File_Checksum_Utility
                 {
                     if (theDataSet.Tables.Contains(TABLE1_NAME))
                     {
-                        int xx = -1;
-                        System.Windows.Forms.ListViewGroup mnProdGroup = default;
-                        System.Windows.Forms.ListViewItem mnNewItem = default;
+                        int groupIndex = -1;
+                        System.Windows.Forms.ListViewGroup directoryGroup = default;
+                        System.Windows.Forms.ListViewItem extensionItem = default;
                         string ExtUpperCase;
                         foreach (System.Data.DataRow TheDirectoryRow in theDataSet.Tables[TABLE1_NAME].Rows)
                         {
-                            mnProdGroup = null;
-                            xx = -1;
+                            directoryGroup = null;
+                            groupIndex = -1;
                             foreach (System.Windows.Forms.ListViewGroup TheGroup in ListDirectoryFile.Groups)
                             {
                                 if (Operators.CompareString(TheGroup.Name, TheDirectoryRow["Path"].ToString(), false) == 0)
                                 {
                                     if (TheGroup.Tag is object)
                                     {
-                                        xx = Conversions.ToInteger(TheGroup.Tag);
+                                        groupIndex = Conversions.ToInteger(TheGroup.Tag);
                                     }
 
                                     break;
                                 }
                             }
 
-                            if (xx < 0)
+                            if (groupIndex < 0)
                             {
-                                mnProdGroup = new System.Windows.Forms.ListViewGroup();
-                                if (mnProdGroup is null)
+                                directoryGroup = new System.Windows.Forms.ListViewGroup();
+                                if (directoryGroup is null)
                                 {
                                     continue;
                                 }
 
-                                mnProdGroup.Name = TheDirectoryRow["Path"].ToString();
-                                mnProdGroup.Header = TheDirectoryRow["Path"].ToString();
+                                directoryGroup.Name = TheDirectoryRow["Path"].ToString();
+                                directoryGroup.Header = TheDirectoryRow["Path"].ToString();
                                 try
                                 {
-                                    var argmnProdGroup = mnProdGroup;
-                                    var argmnProdGroup2 = argmnProdGroup;
-                                    argmnProdGroup.Header = argmnProdGroup2.Header + " = " + GetMessage("MsgLabel24") + Conversions.ToString(System.Linq.Enumerable.Count(IO.Directory.EnumerateFiles(TheDirectoryRow["Path"].ToString(), "*.*"))) + ", " + GetMessage("MsgLabel23") + Conversions.ToString(System.Linq.Enumerable.Count(IO.Directory.EnumerateDirectories(TheDirectoryRow["Path"].ToString())));
+                                    directoryGroup.Header = directoryGroup.Header + " = " + GetMessage("MsgLabel24") + Conversions.ToString(System.Linq.Enumerable.Count(IO.Directory.EnumerateFiles(TheDirectoryRow["Path"].ToString(), "*.*"))) + ", " + GetMessage("MsgLabel23") + Conversions.ToString(System.Linq.Enumerable.Count(IO.Directory.EnumerateDirectories(TheDirectoryRow["Path"].ToString())));
                                 }
                                 catch (Exception ex)
                                 {
@@ -71,46 +67,46 @@ namespace File_Checksum_Utility
                                     ProjectData.ClearProjectError();
                                 }
 
-                                xx = ListDirectoryFile.Groups.Add(mnProdGroup);
-                                mnProdGroup.Tag = Conversions.ToString(xx);
+                                groupIndex = ListDirectoryFile.Groups.Add(directoryGroup);
+                                directoryGroup.Tag = Conversions.ToString(groupIndex);
                             }
 
                             var argListDirectoryFile = ListDirectoryFile;
                             var argLabelFilesCountValue = LabelFilesCountValue;
                             var argLabelFilesVolumeValue = LabelFilesVolumeValue;
-                            AddFileRowValueToList(ref argListDirectoryFile, ref argLabelFilesCountValue, ref argLabelFilesVolumeValue, TheDirectoryRow, xx);
+                            AddFileRowValueToList(ref argListDirectoryFile, ref argLabelFilesCountValue, ref argLabelFilesVolumeValue, TheDirectoryRow, groupIndex);
                             LabelFilesVolumeValue = argLabelFilesVolumeValue;
                             LabelFilesCountValue = argLabelFilesCountValue;
                             ListDirectoryFile = argListDirectoryFile;
                             try
                             {
-                                mnNewItem = null;
+                                extensionItem = null;
                                 ExtUpperCase = TheDirectoryRow["Ext"].ToString().ToUpper();
                                 if (!ListExtensionCounter.Items.ContainsKey(ExtUpperCase))
                                 {
-                                    mnNewItem = ListExtensionCounter.Items.Add(ExtUpperCase);
-                                    if (mnNewItem is object)
+                                    extensionItem = ListExtensionCounter.Items.Add(ExtUpperCase);
+                                    if (extensionItem is object)
                                     {
-                                        mnNewItem.Name = ExtUpperCase;
-                                        mnNewItem.SubItems.Add("1");
-                                        mnNewItem.SubItems.Add(TheDirectoryRow["Size"].ToString());
-                                        mnNewItem.SubItems[2].Tag = mnNewItem.SubItems[2].Text;
+                                        extensionItem.Name = ExtUpperCase;
+                                        extensionItem.SubItems.Add("1");
+                                        extensionItem.SubItems.Add(TheDirectoryRow["Size"].ToString());
+                                        extensionItem.SubItems[2].Tag = extensionItem.SubItems[2].Text;
                                     }
 
                                     continue;
                                 }
 
-                                mnNewItem = ListExtensionCounter.Items[ListExtensionCounter.Items.IndexOfKey(ExtUpperCase)];
-                                if (mnNewItem is object)
+                                extensionItem = ListExtensionCounter.Items[ListExtensionCounter.Items.IndexOfKey(ExtUpperCase)];
+                                if (extensionItem is object)
                                 {
-                                    mnNewItem.SubItems[1].Text = Conversions.ToString(checked(Conversions.ToInteger(mnNewItem.SubItems[1].Text) + 1));
-                                    if (mnNewItem.SubItems[2].Tag is null)
+                                    extensionItem.SubItems[1].Text = Conversions.ToString(checked(Conversions.ToInteger(extensionItem.SubItems[1].Text) + 1));
+                                    if (extensionItem.SubItems[2].Tag is null)
                                     {
-                                        mnNewItem.SubItems[2].Tag = 0;
+                                        extensionItem.SubItems[2].Tag = 0;
                                     }
 
-                                    mnNewItem.SubItems[2].Tag = Conversions.ToString(checked(Conversions.ToLong(mnNewItem.SubItems[2].Tag) + Conversions.ToLong(TheDirectoryRow["Size"].ToString())));
-                                    mnNewItem.SubItems[2].Text = mnNewItem.SubItems[2].Tag.ToString();
+                                    extensionItem.SubItems[2].Tag = Conversions.ToString(checked(Conversions.ToLong(extensionItem.SubItems[2].Tag) + Conversions.ToLong(TheDirectoryRow["Size"].ToString())));
+                                    extensionItem.SubItems[2].Text = extensionItem.SubItems[2].Tag.ToString();
                                 }
                             }
                             catch (Exception ex)
@@ -144,40 +140,38 @@ namespace File_Checksum_Utility
                     {
                         if (theDataSet.Tables.Contains(TABLE2_NAME))
                         {
-                            int xx = -1;
-                            System.Windows.Forms.ListViewGroup mnProdGroup = default;
+                            int groupIndex = -1;
+                            System.Windows.Forms.ListViewGroup directoryGroup = default;
                             foreach (System.Data.DataRow TheDirectoryRow in theDataSet.Tables[TABLE2_NAME].Rows)
                             {
-                                mnProdGroup = null;
-                                xx = -1;
+                                directoryGroup = null;
+                                groupIndex = -1;
                                 foreach (System.Windows.Forms.ListViewGroup TheGroup in ListDirectoryFile2.Groups)
                                 {
                                     if (Operators.CompareString(TheGroup.Name, TheDirectoryRow["Path"].ToString(), false) == 0)
                                     {
                                         if (TheGroup.Tag is object)
                                         {
-                                            xx = Conversions.ToInteger(TheGroup.Tag);
+                                            groupIndex = Conversions.ToInteger(TheGroup.Tag);
                                         }
 
                                         break;
                                     }
                                 }
 
-                                if (xx < 0)
+                                if (groupIndex < 0)
                                 {
-                                    mnProdGroup = new System.Windows.Forms.ListViewGroup();
-                                    if (mnProdGroup is null)
+                                    directoryGroup = new System.Windows.Forms.ListViewGroup();
+                                    if (directoryGroup is null)
                                     {
                                         continue;
                                     }
 
-                                    mnProdGroup.Name = TheDirectoryRow["Path"].ToString();
-                                    mnProdGroup.Header = TheDirectoryRow["Path"].ToString();
+                                    directoryGroup.Name = TheDirectoryRow["Path"].ToString();
+                                    directoryGroup.Header = TheDirectoryRow["Path"].ToString();
                                     try
                                     {
-                                        var argmnProdGroup3 = mnProdGroup;
-                                        var argmnProdGroup4 = argmnProdGroup3;
-                                        argmnProdGroup3.Header = argmnProdGroup4.Header + " = " + LabelFilesCount.Text + Conversions.ToString(System.Linq.Enumerable.Count(IO.Directory.EnumerateFiles(TheDirectoryRow["Path"].ToString(), "*.*"))) + ", " + LabelDirectoriesCount.Text + Conversions.ToString(System.Linq.Enumerable.Count(IO.Directory.EnumerateDirectories(TheDirectoryRow["Path"].ToString())));
+                                        directoryGroup.Header = directoryGroup.Header + " = " + LabelFilesCount.Text + Conversions.ToString(System.Linq.Enumerable.Count(IO.Directory.EnumerateFiles(TheDirectoryRow["Path"].ToString(), "*.*"))) + ", " + LabelDirectoriesCount.Text + Conversions.ToString(System.Linq.Enumerable.Count(IO.Directory.EnumerateDirectories(TheDirectoryRow["Path"].ToString())));
                                     }
                                     catch (Exception ex)
                                     {
@@ -185,14 +179,14 @@ namespace File_Checksum_Utility
                                         ProjectData.ClearProjectError();
                                     }
 
-                                    xx = ListDirectoryFile2.Groups.Add(mnProdGroup);
-                                    mnProdGroup.Tag = xx.ToString();
+                                    groupIndex = ListDirectoryFile2.Groups.Add(directoryGroup);
+                                    directoryGroup.Tag = groupIndex.ToString();
                                 }
 
                                 var argListDirectoryFile2 = ListDirectoryFile2;
                                 var argLabelFilesCountValue2 = LabelFilesCountValue2;
                                 var argLabelFilesVolumeValue2 = LabelFilesVolumeValue2;
-                                AddFileRowValueToList(ref argListDirectoryFile2, ref argLabelFilesCountValue2, ref argLabelFilesVolumeValue2, TheDirectoryRow, xx);
+                                AddFileRowValueToList(ref argListDirectoryFile2, ref argLabelFilesCountValue2, ref argLabelFilesVolumeValue2, TheDirectoryRow, groupIndex);
                                 LabelFilesVolumeValue2 = argLabelFilesVolumeValue2;
                                 LabelFilesCountValue2 = argLabelFilesCountValue2;
                                 ListDirectoryFile2 = argListDirectoryFile2;
@@ -218,29 +212,25 @@ namespace File_Checksum_Utility
 
                     foreach (System.Windows.Forms.ListViewItem TheListItem in ListDirectoryFile.Items)
                     {
-                        var localContainsKey = ListDirectoryFile2.Items.ContainsKey(TheListItem.Name);
-                        var withBlock = TheListItem;
-                        if (localContainsKey)
+                        if (ListDirectoryFile2.Items.ContainsKey(TheListItem.Name))
                         {
-                            withBlock.BackColor = ButtonDirFileCompareDuplicate.BackColor;
+                            TheListItem.BackColor = ButtonDirFileCompareDuplicate.BackColor;
                         }
                         else
                         {
-                            withBlock.BackColor = ButtonDirFileCompareSingle.BackColor;
+                            TheListItem.BackColor = ButtonDirFileCompareSingle.BackColor;
                         }
                     }
 
                     foreach (System.Windows.Forms.ListViewItem TheListItem in ListDirectoryFile2.Items)
                     {
-                        var localContainsKey1 = ListDirectoryFile.Items.ContainsKey(TheListItem.Name);
-                        var withBlock1 = TheListItem;
-                        if (localContainsKey1)
+                        if (ListDirectoryFile.Items.ContainsKey(TheListItem.Name))
                         {
-                            withBlock1.BackColor = ButtonDirFileCompareDuplicate.BackColor;
+                            TheListItem.BackColor = ButtonDirFileCompareDuplicate.BackColor;
                         }
                         else
                         {
-                            withBlock1.BackColor = ButtonDirFileCompareSingle.BackColor;
+                            TheListItem.BackColor = ButtonDirFileCompareSingle.BackColor;
                         }
                     }
                 }
@@ -257,8 +247,8 @@ namespace File_Checksum_Utility
                 TextDirectory.Enabled = true;
                 TextDirectory2.Enabled = true;
                 ButtonDirectorySelect.Enabled = true;
-                TextDirectory_TextChanged(RuntimeHelpers.GetObjectValue(sender), e);
-                TextDirectory2_TextChanged(RuntimeHelpers.GetObjectValue(sender), e);
+                TextDirectory_TextChanged(sender, e);
+                TextDirectory2_TextChanged(sender, e);
                 System.Windows.Forms.Application.OpenForms[0].Cursor = System.Windows.Forms.Cursors.Default;
             }
         }
@@ -409,10 +399,10 @@ namespace File_Checksum_Utility
                 if (System.Windows.Forms.Control.ModifierKeys == System.Windows.Forms.Keys.Control && Strings.Asc(e.KeyChar) == 3)
                 {
                     System.Windows.Forms.Clipboard.Clear();
-                    string CopiedDataSet = null;
+                    string CopiedText = null;
                     for (int TheIndex = 0, loopTo = checked(ListFileDetail.SelectedItems[0].SubItems.Count - 1); TheIndex <= loopTo; TheIndex++)
-                        CopiedDataSet = CopiedDataSet + ListFileDetail.SelectedItems[0].SubItems[TheIndex].Text + " ";
-                    System.Windows.Forms.Clipboard.SetText(Strings.Trim(CopiedDataSet));
+                        CopiedText = CopiedText + ListFileDetail.SelectedItems[0].SubItems[TheIndex].Text + " ";
+                    System.Windows.Forms.Clipboard.SetText(Strings.Trim(CopiedText));
                 }
             }
             catch (Exception ex)
@@ -437,15 +427,15 @@ namespace File_Checksum_Utility
                     return;
                 }
 
-                string TheSelectype = Conversions.ToString(ListFileDetail.SelectedItems[0].Tag);
-                if (Operators.CompareString(TheSelectype, "File", false) == 0)
+                string TheSelectedType = Conversions.ToString(ListFileDetail.SelectedItems[0].Tag);
+                if (Operators.CompareString(TheSelectedType, "File", false) == 0)
                 {
                     if (IO.File.Exists(TextFile.Text))
                     {
                         OpenWithDesktop(TextFile.Text);
                     }
                 }
-                else if (Operators.CompareString(TheSelectype, "Dir", false) == 0)
+                else if (Operators.CompareString(TheSelectedType, "Dir", false) == 0)
                 {
                     if (IO.Directory.Exists(ListFileDetail.SelectedItems[0].SubItems[1].Text))
                     {
@@ -519,10 +509,10 @@ namespace File_Checksum_Utility
                 if (System.Windows.Forms.Control.ModifierKeys == System.Windows.Forms.Keys.Control && Strings.Asc(e.KeyChar) == 3)
                 {
                     System.Windows.Forms.Clipboard.Clear();
-                    string CopiedDataSet = null;
+                    string CopiedText = null;
                     for (int TheIndex = 0, loopTo = checked(ListDirectoryFile2.SelectedItems[0].SubItems.Count - 1); TheIndex <= loopTo; TheIndex++)
-                        CopiedDataSet = CopiedDataSet + ListDirectoryFile2.SelectedItems[0].SubItems[TheIndex].Text + " ";
-                    System.Windows.Forms.Clipboard.SetText(Strings.Trim(CopiedDataSet));
+                        CopiedText = CopiedText + ListDirectoryFile2.SelectedItems[0].SubItems[TheIndex].Text + " ";
+                    System.Windows.Forms.Clipboard.SetText(Strings.Trim(CopiedText));
                 }
             }
             catch (Exception ex)
@@ -572,10 +562,7 @@ namespace File_Checksum_Utility
                 // Synchronize Extension table's columns width
                 foreach (System.Windows.Forms.ColumnHeader TheCol in ListExtensionTotal.Columns)
                 {
-                    {
-                        var withBlock = TheCol;
-                        withBlock.Width = ListExtensionCounter.Columns[withBlock.Index].Width;
-                    }
+                    TheCol.Width = ListExtensionCounter.Columns[TheCol.Index].Width;
                 }
             }
             catch (Exception ex)
@@ -598,10 +585,10 @@ namespace File_Checksum_Utility
                 if (System.Windows.Forms.Control.ModifierKeys == System.Windows.Forms.Keys.Control && Strings.Asc(e.KeyChar) == 3)
                 {
                     System.Windows.Forms.Clipboard.Clear();
-                    string CopiedDataSet = null;
+                    string CopiedText = null;
                     for (int TheIndex = 0, loopTo = checked(ListExtensionCounter.SelectedItems[0].SubItems.Count - 1); TheIndex <= loopTo; TheIndex++)
-                        CopiedDataSet = CopiedDataSet + ListExtensionCounter.SelectedItems[0].SubItems[TheIndex].Text + " ";
-                    System.Windows.Forms.Clipboard.SetText(Strings.Trim(CopiedDataSet));
+                        CopiedText = CopiedText + ListExtensionCounter.SelectedItems[0].SubItems[TheIndex].Text + " ";
+                    System.Windows.Forms.Clipboard.SetText(Strings.Trim(CopiedText));
                 }
             }
             catch (Exception ex)
@@ -648,10 +635,10 @@ namespace File_Checksum_Utility
                 if (System.Windows.Forms.Control.ModifierKeys == System.Windows.Forms.Keys.Control && Strings.Asc(e.KeyChar) == 3)
                 {
                     System.Windows.Forms.Clipboard.Clear();
-                    string CopiedDataSet = null;
+                    string CopiedText = null;
                     for (int TheIndex = 0, loopTo = checked(ListError.SelectedItems[0].SubItems.Count - 1); TheIndex <= loopTo; TheIndex++)
-                        CopiedDataSet = CopiedDataSet + ListError.SelectedItems[0].SubItems[TheIndex].Text + " ";
-                    System.Windows.Forms.Clipboard.SetText(Strings.Trim(CopiedDataSet));
+                        CopiedText = CopiedText + ListError.SelectedItems[0].SubItems[TheIndex].Text + " ";
+                    System.Windows.Forms.Clipboard.SetText(Strings.Trim(CopiedText));
                 }
             }
             catch (Exception ex)
@@ -747,12 +734,8 @@ namespace File_Checksum_Utility
         {
             try
             {
-                var argbutton = ButtonOldFilesColor;
-                var withBlock = ButtonOldFilesColor;
-                var argtheColor = withBlock.BackColor;
-                var localChooseColor = ChooseColor(ref argtheColor);
-                withBlock.BackColor = argtheColor;
-                argbutton.BackColor = localChooseColor;
+                var buttonColor = ButtonOldFilesColor.BackColor;
+                ButtonOldFilesColor.BackColor = ChooseColor(ref buttonColor);
             }
             catch (Exception ex)
             {
@@ -768,21 +751,21 @@ namespace File_Checksum_Utility
         /// <param name="theColor">Default color</param>
         private System.Drawing.Color ChooseColor(ref System.Drawing.Color theColor)
         {
-            var ProductColor = theColor;
-            System.Windows.Forms.ColorDialog mnColorDialog = default;
+            var chosenColor = theColor;
+            System.Windows.Forms.ColorDialog colorDialog = default;
             try
             {
-                mnColorDialog = new System.Windows.Forms.ColorDialog();
-                if (mnColorDialog is object)
+                colorDialog = new System.Windows.Forms.ColorDialog();
+                if (colorDialog is object)
                 {
-                    mnColorDialog.AllowFullOpen = true;
-                    mnColorDialog.ShowHelp = true;
-                    mnColorDialog.Color = theColor;
+                    colorDialog.AllowFullOpen = true;
+                    colorDialog.ShowHelp = true;
+                    colorDialog.Color = theColor;
 
                     // Show the dialog.
-                    if (mnColorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    if (colorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                         // Set the user's selected color.
-                        ProductColor = mnColorDialog.Color;
+                        chosenColor = colorDialog.Color;
                 }
             }
             catch (Exception ex)
@@ -793,14 +776,14 @@ namespace File_Checksum_Utility
             }
             finally
             {
-                if (mnColorDialog is object)
+                if (colorDialog is object)
                 {
-                    mnColorDialog.Dispose();
-                    mnColorDialog = null;
+                    colorDialog.Dispose();
+                    colorDialog = null;
                 }
             }
 
-            return ProductColor;
+            return chosenColor;
         }
     }
 }
