@@ -1,11 +1,9 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.CodeDom.Compiler;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace File_Checksum_Utility
@@ -185,13 +183,11 @@ namespace File_Checksum_Utility
 		private bool GetSortedList(ref DataTable theTable, TreeNode rootNode)
 		{
 			bool functionReturnValue = default(bool);
-			TreeNode lNode;
 			functionReturnValue = true;
 			try
 			{
-				foreach (TreeNode lNode_loopVariable in rootNode.Nodes)
+				foreach (TreeNode lNode in rootNode.Nodes)
 				{
-					lNode = lNode_loopVariable;
 					if (lNode.Tag != null)
 					{
 						// Access the tag object to get information information
@@ -293,7 +289,7 @@ namespace File_Checksum_Utility
 									lGroup.Header = "";
 									ListDirectoryInfo.Groups.Add(lGroup);
 								}
-								string sTmp = null;
+								string ownerError = null;
 								try
 								{
 									lItem = ListDirectoryInfo.Items.Add(GetMessage("MsgLabel47"));
@@ -308,31 +304,31 @@ namespace File_Checksum_Utility
 										lItem.SubItems.Add(Strings.Split(theOwner.Value, @"\")[1]);
 									}
 								}
-								catch (ArgumentException exIdentityArgument)
+								catch (ArgumentException)
 								{
-									sTmp = "Argument Error: unable to get information on owner";
+									ownerError = "Argument Error: unable to get information on owner";
 								}
-								catch (UnauthorizedAccessException exIdentityAccess)
+								catch (UnauthorizedAccessException)
 								{
-									sTmp = "Error: Unauthorized Access, unable to get information on owner";
+									ownerError = "Error: Unauthorized Access, unable to get information on owner";
 								}
-								catch (System.Security.Principal.IdentityNotMappedException exIdentityMapped)
+								catch (System.Security.Principal.IdentityNotMappedException)
 								{
-									sTmp = "Error: Identity Not Mapped, unable to get information on owner";
+									ownerError = "Error: Identity Not Mapped, unable to get information on owner";
 								}
-								catch (SystemException exIdentitySystem)
+								catch (SystemException)
 								{
-									sTmp = "System Error: unable to get information on owner";
+									ownerError = "System Error: unable to get information on owner";
 								}
-								catch (Exception exIdentity)
+								catch (Exception)
 								{
-									sTmp = "Error: unable to get information on owner";
+									ownerError = "Error: unable to get information on owner";
 								}
 								finally
 								{
 									if (lItem.SubItems.Count < 2)
 									{
-										lItem.SubItems.Add(sTmp);
+										lItem.SubItems.Add(ownerError);
 										lItem.BackColor = Color.Red;
 										lItem.ForeColor = Color.White;
 										Application.DoEvents();
@@ -529,48 +525,48 @@ namespace File_Checksum_Utility
 								{
 									lItem.Group = lGroup;
 								}
-								string sTmp = null;
+								string driveType = null;
 
 								lItem.SubItems.Add(theDriveInfo.DriveFormat);
 								switch (theDriveInfo.DriveType)
 								{
 									case System.IO.DriveType.Unknown:
 										{
-											sTmp = GetMessage("MsgLabel31");
+											driveType = GetMessage("MsgLabel31");
 											break;
 										}
 									case System.IO.DriveType.NoRootDirectory:
 										{
-											sTmp = GetMessage("MsgLabel32");
+											driveType = GetMessage("MsgLabel32");
 											break;
 										}
 									case System.IO.DriveType.Removable:
 										{
-											sTmp = GetMessage("MsgLabel33");
+											driveType = GetMessage("MsgLabel33");
 											break;
 										}
 									case System.IO.DriveType.Fixed:
 										{
-											sTmp = GetMessage("MsgLabel34");
+											driveType = GetMessage("MsgLabel34");
 											break;
 										}
 									case System.IO.DriveType.Network:
 										{
-											sTmp = GetMessage("MsgLabel35");
+											driveType = GetMessage("MsgLabel35");
 											break;
 										}
 									case System.IO.DriveType.CDRom:
 										{
-											sTmp = GetMessage("MsgLabel36");
+											driveType = GetMessage("MsgLabel36");
 											break;
 										}
 									case System.IO.DriveType.Ram:
 										{
-											sTmp = GetMessage("MsgLabel37");
+											driveType = GetMessage("MsgLabel37");
 											break;
 										}
 								}
-								lItem.SubItems.Add(sTmp);
+								lItem.SubItems.Add(driveType);
 							}
 
 							lGroup = new ListViewGroup();
@@ -674,20 +670,20 @@ namespace File_Checksum_Utility
 								var sortedRows = new DataView(theRankTable);
 								sortedRows.Sort = "Size DESC";
 								Application.DoEvents();
-								foreach (DataRowView iterator in sortedRows)
+								foreach (DataRowView rankedRow in sortedRows)
 								{
-									lItem = ListDirectoryInfo.Items.Add(iterator["Name"].ToString());
+									lItem = ListDirectoryInfo.Items.Add(rankedRow["Name"].ToString());
 									if (lItem != null)
 									{
 										if (lGroup != null)
 										{
 											lItem.Group = lGroup;
 										}
-										lItem.Tag = iterator["Path"].ToString();
-										lItem.ToolTipText = iterator["Path"].ToString();
-										lItem.SubItems.Add(DirectoryInformaion.FormatBytesText(Conversions.ToLong(iterator["Size"].ToString()), true));
-										lItem.SubItems.Add(FormatNumString(Conversions.ToLong(iterator["Size"].ToString()), true));
-										lItem.SubItems.Add(Strings.FormatPercent((double)Conversions.ToLong(iterator["Size"]) / (double)countTag.CumulativeBytes));
+										lItem.Tag = rankedRow["Path"].ToString();
+										lItem.ToolTipText = rankedRow["Path"].ToString();
+										lItem.SubItems.Add(DirectoryInformaion.FormatBytesText(Conversions.ToLong(rankedRow["Size"].ToString()), true));
+										lItem.SubItems.Add(FormatNumString(Conversions.ToLong(rankedRow["Size"].ToString()), true));
+										lItem.SubItems.Add(Strings.FormatPercent((double)Conversions.ToLong(rankedRow["Size"]) / (double)countTag.CumulativeBytes));
 									}
 								}
 							}
