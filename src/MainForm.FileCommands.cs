@@ -2,7 +2,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.FileIO;
 using System;
-using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
@@ -160,13 +159,13 @@ namespace File_Checksum_Utility
 				if (Control.ModifierKeys == Keys.Control && Microsoft.VisualBasic.Strings.Asc(e.KeyChar) == 3)
 				{
 					Clipboard.Clear();
-					string str = null;
-					int num = checked(this.ListDirectoryInfo.SelectedItems[0].SubItems.Count - 1);
-					for (int i = 0; i <= num; i = checked(i + 1))
+					string copiedText = null;
+					int lastIndex = checked(this.ListDirectoryInfo.SelectedItems[0].SubItems.Count - 1);
+					for (int i = 0; i <= lastIndex; i = checked(i + 1))
 					{
-						str = str + this.ListDirectoryInfo.SelectedItems[0].SubItems[i].Text + " ";
+						copiedText = copiedText + this.ListDirectoryInfo.SelectedItems[0].SubItems[i].Text + " ";
 					}
-					Clipboard.SetText(Microsoft.VisualBasic.Strings.Trim(str));
+					Clipboard.SetText(Microsoft.VisualBasic.Strings.Trim(copiedText));
 				}
 			}
 			catch (Exception ex)
@@ -215,81 +214,57 @@ namespace File_Checksum_Utility
 		private void ToolErrorExport_Click(object sender, EventArgs e)
 		{
 			StreamWriter streamWriter = null;
-			string text = null;
+			string exportFileName = null;
 			try
 			{
-				text = this.SelectNewFileName("Csv (*.csv)|*.csv", "csv", null, null, null);
-				if (Microsoft.VisualBasic.Strings.Len(text) <= 0)
+				exportFileName = this.SelectNewFileName("Csv (*.csv)|*.csv", "csv", null, null, null);
+				if (Microsoft.VisualBasic.Strings.Len(exportFileName) <= 0)
 				{
 					return;
 				}
 				Application.OpenForms[0].Cursor = Cursors.WaitCursor;
-				streamWriter = new StreamWriter(text, false);
+				streamWriter = new StreamWriter(exportFileName, false);
 				if (streamWriter == null)
 				{
-					CommonDataManagement.AddError(this.GetMessage("MsgErr14"), null, text, null);
+					CommonDataManagement.AddError(this.GetMessage("MsgErr14"), null, exportFileName, null);
 				}
 				else
 				{
-					IEnumerator enumerator = this.ListError.Columns.GetEnumerator();
-					try
+					foreach (ColumnHeader columnHeader in this.ListError.Columns)
 					{
-						while (enumerator.MoveNext())
+						streamWriter.Write(columnHeader.Text);
+						if (columnHeader.Index < checked(this.ListError.Columns.Count - 1))
 						{
-							ColumnHeader columnHeader = (ColumnHeader)enumerator.Current;
-							streamWriter.Write(columnHeader.Text);
-							if (columnHeader.Index < checked(this.ListError.Columns.Count - 1))
+							streamWriter.Write(";");
+						}
+					}
+					streamWriter.Write("\r\n");
+					foreach (ListViewItem listViewItem in this.ListError.Items)
+					{
+						if (Microsoft.VisualBasic.Strings.Len(listViewItem.Text) <= 0)
+						{
+							continue;
+						}
+						int lastIndex = checked(listViewItem.SubItems.Count - 1);
+						for (int i = 0; i <= lastIndex; i = checked(i + 1))
+						{
+							if (checked(listViewItem.SubItems.Count - 1) >= i)
+							{
+								streamWriter.Write(listViewItem.SubItems[i].Text);
+							}
+							if (i < checked(listViewItem.SubItems.Count - 1))
 							{
 								streamWriter.Write(";");
 							}
 						}
-					}
-					finally
-					{
-						if (enumerator is IDisposable)
-						{
-							(enumerator as IDisposable).Dispose();
-						}
-					}
-					streamWriter.Write("\r\n");
-					IEnumerator enumerator2 = this.ListError.Items.GetEnumerator();
-					try
-					{
-						while (enumerator2.MoveNext())
-						{
-							ListViewItem listViewItem = (ListViewItem)enumerator2.Current;
-							if (Microsoft.VisualBasic.Strings.Len(listViewItem.Text) <= 0)
-							{
-								continue;
-							}
-							int num = checked(listViewItem.SubItems.Count - 1);
-							for (int i = 0; i <= num; i = checked(i + 1))
-							{
-								if (checked(listViewItem.SubItems.Count - 1) >= i)
-								{
-									streamWriter.Write(listViewItem.SubItems[i].Text);
-								}
-								if (i < checked(listViewItem.SubItems.Count - 1))
-								{
-									streamWriter.Write(";");
-								}
-							}
-							streamWriter.Write("\r\n");
-						}
-					}
-					finally
-					{
-						if (enumerator2 is IDisposable)
-						{
-							(enumerator2 as IDisposable).Dispose();
-						}
+						streamWriter.Write("\r\n");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				CommonDataManagement.AddError("Unable to export error list content: " + text, ex, null, null);
+				CommonDataManagement.AddError("Unable to export error list content: " + exportFileName, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -299,9 +274,9 @@ namespace File_Checksum_Utility
 					streamWriter.Close();
 				}
 				streamWriter = null;
-				if (File.Exists(text) & this.CheckOpenExport.Checked)
+				if (File.Exists(exportFileName) & this.CheckOpenExport.Checked)
 				{
-					OpenWithDesktop(text);
+					OpenWithDesktop(exportFileName);
 				}
 				Application.OpenForms[0].Cursor = Cursors.Default;
 			}
@@ -344,11 +319,11 @@ namespace File_Checksum_Utility
 				{
 					return false;
 				}
-				string text = GetFileHash.CheckPath(Path.GetDirectoryName(thePreviousFile), Conversions.ToString(Path.DirectorySeparatorChar));
+				string directory = GetFileHash.CheckPath(Path.GetDirectoryName(thePreviousFile), Conversions.ToString(Path.DirectorySeparatorChar));
 				string fileName = Path.GetFileName(theNewFile);
-				if (File.Exists(text + fileName))
+				if (File.Exists(directory + fileName))
 				{
-					Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(text + fileName);
+					Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(directory + fileName);
 				}
 				Microsoft.VisualBasic.FileIO.FileSystem.RenameFile(thePreviousFile, fileName);
 				result = true;
@@ -487,7 +462,7 @@ namespace File_Checksum_Utility
 
 		private void ToolButtonCopy_Click(object sender, EventArgs e)
 		{
-			string text = null;
+			string newFileName = null;
 			try
 			{
 				if (this.ListDirectoryFile.SelectedItems.Count > 0 && this.ListDirectoryFile.SelectedItems[0].Tag != null)
@@ -500,17 +475,17 @@ namespace File_Checksum_Utility
 				}
 				string extension = Path.GetExtension(this.TextFile.Text);
 				extension = extension.Replace(".", "");
-				text = this.SelectNewFileName(extension + " (*." + extension + ")|*." + extension + "|All files (*.*)|*.*", extension, Path.GetFileName(this.TextFile.Text), this.LabelFileDirectory.Text, this.ToolButtonCopy.ToolTipText);
-				if (Microsoft.VisualBasic.Strings.Len(text) > 0)
+				newFileName = this.SelectNewFileName(extension + " (*." + extension + ")|*." + extension + "|All files (*.*)|*.*", extension, Path.GetFileName(this.TextFile.Text), this.LabelFileDirectory.Text, this.ToolButtonCopy.ToolTipText);
+				if (Microsoft.VisualBasic.Strings.Len(newFileName) > 0)
 				{
 					Application.OpenForms[0].Cursor = Cursors.WaitCursor;
-					this.CopyTheFile(this.TextFile.Text, text);
+					this.CopyTheFile(this.TextFile.Text, newFileName);
 				}
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				CommonDataManagement.AddError("Unable to copy the selected file: " + text, ex, null, null);
+				CommonDataManagement.AddError("Unable to copy the selected file: " + newFileName, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -521,7 +496,7 @@ namespace File_Checksum_Utility
 
 		private void ToolButtonRename_Click(object sender, EventArgs e)
 		{
-			string text = null;
+			string newFileName = null;
 			try
 			{
 				if (this.ListDirectoryFile.SelectedItems.Count > 0 && this.ListDirectoryFile.SelectedItems[0].Tag != null)
@@ -534,21 +509,21 @@ namespace File_Checksum_Utility
 				}
 				string extension = Path.GetExtension(this.TextFile.Text);
 				extension = extension.Replace(".", "");
-				text = this.SelectNewFileName(extension + " (*." + extension + ")|*." + extension + "|All files (*.*)|*.*", extension, Path.GetFileName(this.TextFile.Text), this.LabelFileDirectory.Text, this.ToolButtonRename.ToolTipText);
-				if (Microsoft.VisualBasic.Strings.Len(text) <= 0)
+				newFileName = this.SelectNewFileName(extension + " (*." + extension + ")|*." + extension + "|All files (*.*)|*.*", extension, Path.GetFileName(this.TextFile.Text), this.LabelFileDirectory.Text, this.ToolButtonRename.ToolTipText);
+				if (Microsoft.VisualBasic.Strings.Len(newFileName) <= 0)
 				{
 					return;
 				}
 				Application.OpenForms[0].Cursor = Cursors.WaitCursor;
-				if (this.MoveTheFile(this.TextFile.Text, text))
+				if (this.MoveTheFile(this.TextFile.Text, newFileName))
 				{
-					if (Operators.CompareString(Path.GetDirectoryName(text), this.LabelFileDirectory.Text, false) == 0)
+					if (Operators.CompareString(Path.GetDirectoryName(newFileName), this.LabelFileDirectory.Text, false) == 0)
 					{
-						this.TextFile.Text = text;
+						this.TextFile.Text = newFileName;
 						if (this.ListDirectoryFile.SelectedItems.Count > 0)
 						{
-							this.ListDirectoryFile.SelectedItems[0].Tag = text;
-							this.ListDirectoryFile.SelectedItems[0].Text = Path.GetFileName(text);
+							this.ListDirectoryFile.SelectedItems[0].Tag = newFileName;
+							this.ListDirectoryFile.SelectedItems[0].Text = Path.GetFileName(newFileName);
 						}
 					}
 					else
@@ -562,7 +537,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				CommonDataManagement.AddError("Unable to rename/move the selected file: " + text, ex, null, null);
+				CommonDataManagement.AddError("Unable to rename/move the selected file: " + newFileName, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -573,7 +548,7 @@ namespace File_Checksum_Utility
 
 		private void ToolButtonDelete_Click(object sender, EventArgs e)
 		{
-			string text = null;
+			string fileToDelete = null;
 			try
 			{
 				if (this.ListDirectoryFile.SelectedItems.Count > 0 && this.ListDirectoryFile.SelectedItems[0].Tag != null)
@@ -584,12 +559,12 @@ namespace File_Checksum_Utility
 						return;
 					}
 				}
-				text = this.TextFile.Text;
-				if (Microsoft.VisualBasic.Interaction.MsgBox(this.GetMessage("MsgLabel48") + "\r\n\r\n" + text, MsgBoxStyle.YesNo | MsgBoxStyle.Critical | MsgBoxStyle.DefaultButton2, this.ToolButtonDelete.ToolTipText) == MsgBoxResult.Yes)
+				fileToDelete = this.TextFile.Text;
+				if (Microsoft.VisualBasic.Interaction.MsgBox(this.GetMessage("MsgLabel48") + "\r\n\r\n" + fileToDelete, MsgBoxStyle.YesNo | MsgBoxStyle.Critical | MsgBoxStyle.DefaultButton2, this.ToolButtonDelete.ToolTipText) == MsgBoxResult.Yes)
 				{
 					Application.OpenForms[0].Cursor = Cursors.WaitCursor;
-					Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(text, UIOption.AllDialogs, RecycleOption.SendToRecycleBin);
-					if (!File.Exists(text))
+					Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(fileToDelete, UIOption.AllDialogs, RecycleOption.SendToRecycleBin);
+					if (!File.Exists(fileToDelete))
 					{
 						this.TextFile.Text = null;
 						if (this.ListDirectoryFile.SelectedItems.Count > 0)
@@ -600,7 +575,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				CommonDataManagement.AddError("Unable to delete the selected files: " + text, ex, null, null);
+				CommonDataManagement.AddError("Unable to delete the selected files: " + fileToDelete, ex, null, null);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -618,23 +593,11 @@ namespace File_Checksum_Utility
 					return;
 				}
 				Application.OpenForms[0].Cursor = Cursors.WaitCursor;
-				IEnumerator enumerator = this.ListDirectoryFile.Items.GetEnumerator();
-				try
+				foreach (ListViewItem listViewItem in this.ListDirectoryFile.Items)
 				{
-					while (enumerator.MoveNext())
+					if (listViewItem.BackColor == this.ListDirectoryFile.BackColor)
 					{
-						ListViewItem listViewItem = (ListViewItem)enumerator.Current;
-						if (listViewItem.BackColor == this.ListDirectoryFile.BackColor)
-						{
-							this.ListDirectoryFile.Items.Remove(listViewItem);
-						}
-					}
-				}
-				finally
-				{
-					if (enumerator is IDisposable)
-					{
-						(enumerator as IDisposable).Dispose();
+						this.ListDirectoryFile.Items.Remove(listViewItem);
 					}
 				}
 				this.ToolButtonDuplicateResult.Enabled = false;
