@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -32,7 +31,7 @@ namespace File_Checksum_Utility {
                 try {
                     numDir = Directory.EnumerateDirectories(mainDir).Count();
                 }
-                catch (Exception ex) {
+                catch (Exception) {
                 }
                 if (mainNode != null) {
                     mainNode.Expand();
@@ -47,18 +46,18 @@ namespace File_Checksum_Utility {
                 }
 
                 // add group in lisview
-                var numInGroup = -1;
-                ListViewGroup myLvGroup = new ListViewGroup();
-                if (myLvGroup != null) {
-                    myLvGroup.Name = dirName;
+                var groupIndex = -1;
+                ListViewGroup directoryGroup = new ListViewGroup();
+                if (directoryGroup != null) {
+                    directoryGroup.Name = dirName;
                     int numFile = 0;
                     try {
                         numFile = Directory.EnumerateFiles(mainDir, "*.*").Count();
                     }
-                    catch (Exception ex) {
+                    catch (Exception) {
                     }
-                    myLvGroup.Header = mainDir + " = " + GetMessage("MsgLabel24") + numFile + ", " + GetMessage("MsgLabel23") + numDir;
-                    numInGroup = theListV.Groups.Add(myLvGroup);
+                    directoryGroup.Header = mainDir + " = " + GetMessage("MsgLabel24") + numFile + ", " + GetMessage("MsgLabel23") + numDir;
+                    groupIndex = theListV.Groups.Add(directoryGroup);
                 }
                 // add files in listview
                 FileInfo[] FilesInDirectory = (new DirectoryInfo(mainDir)).GetFiles();
@@ -82,26 +81,26 @@ namespace File_Checksum_Utility {
                         }
                         // update file statistics
                         if (theListS != null) {
-                            ListViewItem mySLvi = null;
+                            ListViewItem extensionItem = null;
                             try {
                                 if (!theListS.Items.ContainsKey(afile.Extension.ToUpper())) {
-                                    mySLvi = theListS.Items.Add(afile.Extension.ToUpper());
-                                    if (mySLvi != null) {
-                                        mySLvi.Name = afile.Extension.ToUpper();
-                                        mySLvi.SubItems.Add("1");
-                                        mySLvi.SubItems.Add(afile.Length.ToString());
-                                        mySLvi.SubItems[2].Tag = afile.Length;
+                                    extensionItem = theListS.Items.Add(afile.Extension.ToUpper());
+                                    if (extensionItem != null) {
+                                        extensionItem.Name = afile.Extension.ToUpper();
+                                        extensionItem.SubItems.Add("1");
+                                        extensionItem.SubItems.Add(afile.Length.ToString());
+                                        extensionItem.SubItems[2].Tag = afile.Length;
                                     }
                                 }
                                 else {
-                                    mySLvi = theListS.Items[theListS.Items.IndexOfKey(afile.Extension.ToUpper())];
-                                    if (mySLvi != null) {
-                                        mySLvi.SubItems[1].Text = (Conversions.ToInteger(mySLvi.SubItems[1].Text) + 1).ToString();
-                                        if (mySLvi.SubItems[2].Tag == null) {
-                                            mySLvi.SubItems[2].Tag = 0;
+                                    extensionItem = theListS.Items[theListS.Items.IndexOfKey(afile.Extension.ToUpper())];
+                                    if (extensionItem != null) {
+                                        extensionItem.SubItems[1].Text = (Conversions.ToInteger(extensionItem.SubItems[1].Text) + 1).ToString();
+                                        if (extensionItem.SubItems[2].Tag == null) {
+                                            extensionItem.SubItems[2].Tag = 0;
                                         }
-                                        mySLvi.SubItems[2].Tag = (Conversions.ToLong(mySLvi.SubItems[2].Tag) + afile.Length).ToString();
-                                        mySLvi.SubItems[2].Text = mySLvi.SubItems[2].Tag.ToString();
+                                        extensionItem.SubItems[2].Tag = (Conversions.ToLong(extensionItem.SubItems[2].Tag) + afile.Length).ToString();
+                                        extensionItem.SubItems[2].Text = extensionItem.SubItems[2].Tag.ToString();
                                     }
                                 }
                             }
@@ -111,7 +110,7 @@ namespace File_Checksum_Utility {
                         }
                         // add info in listview
                            if (myAddFileValueList != null) {
-                           Invoke(myAddFileValueList, theListV, countFile, volumeFiles, afile, numInGroup);
+                           Invoke(myAddFileValueList, theListV, countFile, volumeFiles, afile, groupIndex);
                         }
                     }
                     catch (Exception exc) {
@@ -126,7 +125,7 @@ namespace File_Checksum_Utility {
                             ExploreDirectories(worker, e, ref theListV, ref theListS, ref countFile, ref countDirectory, ref volumeFiles, aDir, addSubDirectories, filterList, childNode, aProgressBar);
                         }
                     }
-                    catch (System.Exception ex) {
+                    catch (System.Exception) {
                     }
                 }
 
@@ -165,7 +164,7 @@ namespace File_Checksum_Utility {
                 try {
                     numDir = Directory.EnumerateDirectories(mainDir).Count();
                 }
-                catch (Exception ex) {
+                catch (Exception) {
                 }
                 if (mainNode != null) {
                     mainNode.Expand();
@@ -211,7 +210,7 @@ namespace File_Checksum_Utility {
                             ExploreDirectoryTable(worker, e, ref theTable, aDir, addSubDirectories, filterList, childNode);
                         }
                     }
-                    catch (System.Exception ex) {
+                    catch (System.Exception) {
                     }
                 }
                 // update diectory tree info
@@ -429,8 +428,8 @@ namespace File_Checksum_Utility {
                 TextDirectory.Enabled = true;
                 TextDirectory2.Enabled = true;
                 ButtonDirectorySelect.Enabled = true;
-                TextDirectory_TextChanged(RuntimeHelpers.GetObjectValue(sender), e);
-                TextDirectory2_TextChanged(RuntimeHelpers.GetObjectValue(sender), e);
+                TextDirectory_TextChanged(sender, e);
+                TextDirectory2_TextChanged(sender, e);
                 Application.OpenForms[0].Cursor = Cursors.Default;
             }
         }
@@ -448,12 +447,12 @@ namespace File_Checksum_Utility {
                     else {
                         System.Data.DataTable aTable = new System.Data.DataTable(theTableName);
                         if (aTable != null) {
-                            aTable.Columns.Add("Path", System.Type.GetType("System.String"));
-                            aTable.Columns.Add("Name", System.Type.GetType("System.String"));
-                            aTable.Columns.Add("Hash", System.Type.GetType("System.String"));
-                            aTable.Columns.Add("Ext", System.Type.GetType("System.String"));
-                            aTable.Columns.Add("Size", System.Type.GetType("System.String"));
-                            aTable.Columns.Add("Access", System.Type.GetType("System.String"));
+                            aTable.Columns.Add("Path", typeof(string));
+                            aTable.Columns.Add("Name", typeof(string));
+                            aTable.Columns.Add("Hash", typeof(string));
+                            aTable.Columns.Add("Ext", typeof(string));
+                            aTable.Columns.Add("Size", typeof(string));
+                            aTable.Columns.Add("Access", typeof(string));
                             theTableSet.Tables.Add(aTable);
                             theTableSet.AcceptChanges();
                             resultOK = true;
@@ -490,13 +489,13 @@ namespace File_Checksum_Utility {
                 string selectionList = Strings.Trim(Conversions.ToString(argumentList[0]));
                 if (Strings.Len(selectionList) > 0) {
                     var listOfFilespec = Strings.Split(selectionList, ",", -1, CompareMethod.Binary);
-                    foreach (string fspStrgSpc in listOfFilespec) {
+                    foreach (string extension in listOfFilespec) {
                         if (myListOfExtension == null) {
                             myListOfExtension = new Microsoft.VisualBasic.Collection();
                         }
-                        if (!(myListOfExtension.Contains("." + Strings.Trim(fspStrgSpc).ToUpper()))) {
+                        if (!(myListOfExtension.Contains("." + Strings.Trim(extension).ToUpper()))) {
                             // different objects for the KEY
-                            myListOfExtension.Add(Strings.Trim(fspStrgSpc).ToUpper(), "." + Strings.Trim(fspStrgSpc).ToUpper());
+                            myListOfExtension.Add(Strings.Trim(extension).ToUpper(), "." + Strings.Trim(extension).ToUpper());
                         }
                     }
                 }
