@@ -42,8 +42,8 @@ namespace File_Checksum_Utility
 				theHTMLFile.WriteLine("\t\t<meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" />");
 				theHTMLFile.WriteLine("\t</head>" + Environment.NewLine + "\t<body>");
 				theHTMLFile.WriteLine("\t\t<table style=\"font-size: small; border-style: hidden; border-width: thin; width: 100%; border-spacing: 2px; empty-cells: show\">");
-				string argname_table1 = TabDataType.SelectedTab.Name;
-				if (Operators.CompareString(argname_table1, TabPageFile.Name, false) == 0) // Hash database is for a single file
+				string selectedTabName = TabDataType.SelectedTab.Name;
+				if (Operators.CompareString(selectedTabName, TabPageFile.Name, false) == 0) // Hash database is for a single file
 				{
 					if (CheckIncludeDirectory.Checked) // Write the file directory
 					{
@@ -78,24 +78,24 @@ namespace File_Checksum_Utility
 					theHTMLFile.WriteLine("\t\t</tr>");
 				}
 				// the data is a directory listview
-				else if (Operators.CompareString(argname_table1, TabPageDirectory.Name, false) == 0)
+				else if (Operators.CompareString(selectedTabName, TabPageDirectory.Name, false) == 0)
 				{
 					string theDirRef = null;
 					ListView theListView = null;
-					string argname_table2 = TabDirectory.SelectedTab.Name;
-					if (Operators.CompareString(argname_table2, TabPageDirectoryResult.Name, false) == 0) // Hash database is for a directory
+					string subSelectedTabName = TabDirectory.SelectedTab.Name;
+					if (Operators.CompareString(subSelectedTabName, TabPageDirectoryResult.Name, false) == 0) // Hash database is for a directory
 					{
 						theListView = ListDirectoryFile;
 					}
-					else if (Operators.CompareString(argname_table2, TabPageDirectoryCompare.Name, false) == 0) // Hash database is for comparing 2 directories
+					else if (Operators.CompareString(subSelectedTabName, TabPageDirectoryCompare.Name, false) == 0) // Hash database is for comparing 2 directories
 					{
 						theListView = ListDirectoryFile2;
 					}
-					else if (Operators.CompareString(argname_table2, TabPageDirectorySize.Name, false) == 0) // Data is for directory sizes
+					else if (Operators.CompareString(subSelectedTabName, TabPageDirectorySize.Name, false) == 0) // Data is for directory sizes
 					{
 						theListView = ListDirectoryInfo;
 					}
-					else if (Operators.CompareString(argname_table2, TabPageDirectoryStatistic.Name, false) == 0) // Data is for directory statistics
+					else if (Operators.CompareString(subSelectedTabName, TabPageDirectoryStatistic.Name, false) == 0) // Data is for directory statistics
 					{
 						theListView = ListExtensionCounter;
 					}
@@ -146,8 +146,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var argmessage = "Exporting hash values to HTML operation failed.";
-				CommonDataManagement.AddError(argmessage, ex, theNewFileName);
+				CommonDataManagement.AddError("Exporting hash values to HTML operation failed.", ex, theNewFileName);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -188,33 +187,33 @@ namespace File_Checksum_Utility
 					CommonDataManagement.AddError(GetMessage("MsgErr14"), null, theNewFileName, null);
 					return;
 				}
-				string argname_table = TabDataType.SelectedTab.Name;
-				if (Operators.CompareString(argname_table, TabPageFile.Name, false) == 0) // Hash database is for a single file
+				string selectedTabName = TabDataType.SelectedTab.Name;
+				if (Operators.CompareString(selectedTabName, TabPageFile.Name, false) == 0) // Hash database is for a single file
 				{
 					theTXTFile.WriteLine(GetTxtValue());
 					return;
 				}
 				// the data is a directory listview
-				else if (Operators.CompareString(argname_table, TabPageDirectory.Name, false) != 0)
+				else if (Operators.CompareString(selectedTabName, TabPageDirectory.Name, false) != 0)
 				{
 					return;
 				}
 				string theDirRef = null;
 				ListView theListView = null;
-				string argname_table1 = TabDirectory.SelectedTab.Name;
-				if (Operators.CompareString(argname_table1, TabPageDirectoryResult.Name, false) == 0) // Hash database is for a directory
+				string subSelectedTabName = TabDirectory.SelectedTab.Name;
+				if (Operators.CompareString(subSelectedTabName, TabPageDirectoryResult.Name, false) == 0) // Hash database is for a directory
 				{
 					theListView = ListDirectoryFile;
 				}
-				else if (Operators.CompareString(argname_table1, TabPageDirectoryCompare.Name, false) == 0) // Hash database is for comparing 2 directories
+				else if (Operators.CompareString(subSelectedTabName, TabPageDirectoryCompare.Name, false) == 0) // Hash database is for comparing 2 directories
 				{
 					theListView = ListDirectoryFile2;
 				}
-				else if (Operators.CompareString(argname_table1, TabPageDirectorySize.Name, false) == 0) // Data is for directory sizes
+				else if (Operators.CompareString(subSelectedTabName, TabPageDirectorySize.Name, false) == 0) // Data is for directory sizes
 				{
 					theListView = ListDirectoryInfo;
 				}
-				else if (Operators.CompareString(argname_table1, TabPageDirectoryStatistic.Name, false) == 0) // Data is for directory statistics
+				else if (Operators.CompareString(subSelectedTabName, TabPageDirectoryStatistic.Name, false) == 0) // Data is for directory statistics
 				{
 					theListView = ListExtensionCounter;
 				}
@@ -251,8 +250,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var argmessage = "Exporting hash values to TEXT operation failed.";
-				CommonDataManagement.AddError(argmessage, ex, theNewFileName);
+				CommonDataManagement.AddError("Exporting hash values to TEXT operation failed.", ex, theNewFileName);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -278,8 +276,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var argmessage = "Exporting hash values to XML operation failed.";
-				CommonDataManagement.AddError(argmessage, ex);
+				CommonDataManagement.AddError("Exporting hash values to XML operation failed.", ex);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -296,8 +293,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var argmessage = "Copy to clipboard operation failed.";
-				CommonDataManagement.AddError(argmessage, ex);
+				CommonDataManagement.AddError("Copy to clipboard operation failed.", ex);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -305,12 +301,12 @@ namespace File_Checksum_Utility
 		private bool UpdateFileExtStats()
 		{
 			bool functionReturnValue = false;
-			System.Collections.Generic.Dictionary<string, string> thelist1 = null;
-			System.Collections.Generic.Dictionary<string, long> thelist2 = null;
+			System.Collections.Generic.Dictionary<string, string> countByExtension = null;
+			System.Collections.Generic.Dictionary<string, long> volumeByExtension = null;
 
-			var theItemCollection = ChartDataFile.Legends[0];
-			int dblTotalCount = 0;
-			long dblTotalLength = 0L;
+			var theLegend = ChartDataFile.Legends[0];
+			int totalCount = 0;
+			long totalLength = 0L;
 			try
 			{
 				StatusLabel.Text = this.TabPageDirectoryStatistic.Text + "...";
@@ -319,16 +315,16 @@ namespace File_Checksum_Utility
 				{
 					Application.OpenForms[0].Cursor = Cursors.WaitCursor;
 					ChartDataFile.Series[0].Points.Clear();
-					theItemCollection.CustomItems.Clear();
+					theLegend.CustomItems.Clear();
 					for (int i = 0, loopTo = ListExtensionTotal.Items[0].SubItems.Count - 1; i <= loopTo; i++)
 					{
 						ListExtensionTotal.Items[0].SubItems[i].Text = "0";
 						ListExtensionTotal.Items[0].SubItems[i].Tag = "0";
 					}
 					ListExtensionTotal.Items[0].Text = "# " + ListExtensionCounter.Items.Count.ToString();
-					thelist1 = new System.Collections.Generic.Dictionary<string, string>();
-					thelist2 = new System.Collections.Generic.Dictionary<string, long>();
-					if (thelist1 is null || thelist2 is null)
+					countByExtension = new System.Collections.Generic.Dictionary<string, string>();
+					volumeByExtension = new System.Collections.Generic.Dictionary<string, long>();
+					if (countByExtension is null || volumeByExtension is null)
 					{
 						CommonDataManagement.AddError("Allocating statistics list operation failed.");
 						return functionReturnValue;
@@ -337,12 +333,12 @@ namespace File_Checksum_Utility
 					{
 						string theExt = theItem.Text.Replace(".", "");
 						theItem.SubItems[2].Text = FormatFileSize(Conversions.ToLong(theItem.SubItems[2].Tag), false, true);
-						thelist1.Add(theExt, theItem.SubItems[1].Text);
-						thelist2.Add(theExt, Conversions.ToLong(theItem.SubItems[2].Tag));
-						dblTotalCount = dblTotalCount + Conversions.ToInteger(thelist1[theExt]);
-						ListExtensionTotal.Items[0].SubItems[1].Tag = dblTotalCount.ToString();
-						dblTotalLength = dblTotalLength + thelist2[theExt];
-						ListExtensionTotal.Items[0].SubItems[2].Tag = dblTotalLength.ToString();
+						countByExtension.Add(theExt, theItem.SubItems[1].Text);
+						volumeByExtension.Add(theExt, Conversions.ToLong(theItem.SubItems[2].Tag));
+						totalCount = totalCount + Conversions.ToInteger(countByExtension[theExt]);
+						ListExtensionTotal.Items[0].SubItems[1].Tag = totalCount.ToString();
+						totalLength = totalLength + volumeByExtension[theExt];
+						ListExtensionTotal.Items[0].SubItems[2].Tag = totalLength.ToString();
 					}
 					ListExtensionTotal.Items[0].SubItems[1].Text = ListExtensionTotal.Items[0].SubItems[1].Tag.ToString();
 					ListExtensionTotal.Items[0].SubItems[2].Text = FormatFileSize(Conversions.ToLong(ListExtensionTotal.Items[0].SubItems[2].Tag), false, true);
@@ -351,11 +347,11 @@ namespace File_Checksum_Utility
 					System.Windows.Forms.DataVisualization.Charting.LegendItem theLegendItem = null;
 					if (RadioStatisticType.Checked)
 					{
-						if (thelist1.Count > 0)
+						if (countByExtension.Count > 0)
 						{
-							foreach (string theKey in thelist1.Keys)
+							foreach (string theKey in countByExtension.Keys)
 							{
-								theXValue = Math.Round(Conversion.Val(thelist1[theKey]) / dblTotalCount * 100d, 1);
+								theXValue = Math.Round(Conversion.Val(countByExtension[theKey]) / totalCount * 100d, 1);
 								theDataPoint = ChartDataFile.Series[0].Points.Add(theXValue);
 								ChartDataFile.ApplyPaletteColors();
 								theLegendItem = new System.Windows.Forms.DataVisualization.Charting.LegendItem();
@@ -363,16 +359,16 @@ namespace File_Checksum_Utility
 								{
 									theLegendItem.Name = theKey + " " + Conversions.ToString(theXValue) + "%";
 									theLegendItem.Color = theDataPoint.Color;
-									theItemCollection.CustomItems.Add(theLegendItem);
+									theLegend.CustomItems.Add(theLegendItem);
 								}
 							}
 						}
 					}
-					else if (thelist2.Count > 0)
+					else if (volumeByExtension.Count > 0)
 					{
-						foreach (string theKey in thelist2.Keys)
+						foreach (string theKey in volumeByExtension.Keys)
 						{
-							theXValue = Math.Round(Conversion.Val(thelist2[theKey]) / dblTotalLength * 100d, 1);
+							theXValue = Math.Round(Conversion.Val(volumeByExtension[theKey]) / totalLength * 100d, 1);
 							theDataPoint = ChartDataFile.Series[0].Points.Add(theXValue);
 							ChartDataFile.ApplyPaletteColors();
 							theLegendItem = new System.Windows.Forms.DataVisualization.Charting.LegendItem();
@@ -380,7 +376,7 @@ namespace File_Checksum_Utility
 							{
 								theLegendItem.Name = theKey + " " + Conversions.ToString(theXValue) + "%";
 								theLegendItem.Color = theDataPoint.Color;
-								theItemCollection.CustomItems.Add(theLegendItem);
+								theLegend.CustomItems.Add(theLegendItem);
 							}
 						}
 					}
@@ -390,15 +386,14 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var argmessage = "Updating file extension statistics operation failed.";
-				CommonDataManagement.AddError(argmessage, ex, null, ListError);
+				CommonDataManagement.AddError("Updating file extension statistics operation failed.", ex, null, ListError);
 				ProjectData.ClearProjectError();
 			}
 			finally
 			{
-				if (thelist1 is not null)
-					thelist1.Clear();
-				thelist1 = null;
+				if (countByExtension is not null)
+					countByExtension.Clear();
+				countByExtension = null;
 			}
 			return functionReturnValue;
 		}
@@ -412,8 +407,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var argmessage = "Choosing statistics type operation failed.";
-				CommonDataManagement.AddError(argmessage, ex);
+				CommonDataManagement.AddError("Choosing statistics type operation failed.", ex);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -427,8 +421,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var argmessage = "Choosing statistics volume operation failed.";
-				CommonDataManagement.AddError(argmessage, ex);
+				CommonDataManagement.AddError("Choosing statistics volume operation failed.", ex);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -440,20 +433,14 @@ namespace File_Checksum_Utility
 			try
 			{
 				theSHFileInfo = default;
-				var argpszPath = Path.GetExtension(theFile);
-				var argdwFileAttributes = 128u;
-				var argcbFileInfo = Convert.ToUInt32(Marshal.SizeOf(theSHFileInfo));
-				var argUFlag1 = 273;
-				var argUFlag = Convert.ToUInt32(argUFlag1);
-				SHGetFileInfo(argpszPath, argdwFileAttributes, ref theSHFileInfo, argcbFileInfo, argUFlag);
+				SHGetFileInfo(Path.GetExtension(theFile), 128u, ref theSHFileInfo, Convert.ToUInt32(Marshal.SizeOf(theSHFileInfo)), 273u);
 				using (Icon theShellIcon = Icon.FromHandle(theSHFileInfo.hIcon))
 					theIcon = theShellIcon.ToBitmap();
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var argmessage = "Getting file icon operation failed: " + theFile;
-				CommonDataManagement.AddError(argmessage, ex);
+				CommonDataManagement.AddError("Getting file icon operation failed: " + theFile, ex);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -475,17 +462,15 @@ namespace File_Checksum_Utility
 				try
 				{
 					// Get file type
-					var argExtension = theExt;
-					using (var theClassKey = My.MyProject.Computer.Registry.ClassesRoot.OpenSubKey(argExtension))
+					using (var theClassKey = My.MyProject.Computer.Registry.ClassesRoot.OpenSubKey(theExt))
 					{
-						string argsKeyName = Conversions.ToString(Strings.StrConv(theClassKey.GetValue("").ToString(), Microsoft.VisualBasic.VbStrConv.ProperCase, 0));
-						theType = argsKeyName;
+						theType = Strings.StrConv(theClassKey.GetValue("").ToString(), Microsoft.VisualBasic.VbStrConv.ProperCase, 0);
 					}
 				}
 				catch (Exception e2)
 				{
 					ProjectData.SetProjectError(e2);
-					theType = Conversions.ToString(Strings.StrConv(theExt.Replace(".", ""), Microsoft.VisualBasic.VbStrConv.ProperCase, 0));
+					theType = Strings.StrConv(theExt.Replace(".", ""), Microsoft.VisualBasic.VbStrConv.ProperCase, 0);
 					ProjectData.ClearProjectError();
 				}
 
@@ -498,8 +483,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var argmessage = "Getting file type operation failed: " + theFile;
-				CommonDataManagement.AddError(argmessage, ex, null, ListError);
+				CommonDataManagement.AddError("Getting file type operation failed: " + theFile, ex, null, ListError);
 				ProjectData.ClearProjectError();
 			}
 			return theType;
@@ -535,8 +519,7 @@ namespace File_Checksum_Utility
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var argmessage = "Selecting file operation failed.";
-				CommonDataManagement.AddError(argmessage, ex);
+				CommonDataManagement.AddError("Selecting file operation failed.", ex);
 				ProjectData.ClearProjectError();
 			}
 			finally
