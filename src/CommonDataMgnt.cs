@@ -600,39 +600,39 @@ namespace File_Checksum_Utility
             public long FreeDriveSize;
             public long TotalDriveSize;
 
-            private string _Path;
+            private string _DriveLetter;
             public string DriveLetter
             {
-                get => _Path;
+                get => _DriveLetter;
 
                 // Reduces the path to its first character before reading the drive. For example,
                 // "C:\Data\x" becomes "C". A path without a drive letter, such as
                 // "\\server\share", becomes "\". DriveInfo then fails, the exception is caught and
-                // _Path is set to null.
+                // _DriveLetter is set to null.
                 set
                 {
                     DriveInfo driveInfo = null;
                     try
                     {
-                        _Path = value;
-                        if (Strings.Len(_Path) != 0)
+                        _DriveLetter = value;
+                        if (Strings.Len(_DriveLetter) != 0)
                         {
-                            if (Strings.InStr(_Path, ":\\") > 0)
+                            if (Strings.InStr(_DriveLetter, ":\\") > 0)
                             {
-                                _Path = Strings.Left(_Path, Strings.InStr(_Path, ":\\") - 1);
+                                _DriveLetter = Strings.Left(_DriveLetter, Strings.InStr(_DriveLetter, ":\\") - 1);
                             }
 
-                            if (Strings.InStr(_Path, ":") > 0)
+                            if (Strings.InStr(_DriveLetter, ":") > 0)
                             {
-                                _Path = Strings.Left(_Path, Strings.InStr(_Path, ":") - 1);
+                                _DriveLetter = Strings.Left(_DriveLetter, Strings.InStr(_DriveLetter, ":") - 1);
                             }
 
-                            if (Strings.Len(_Path) > 1)
+                            if (Strings.Len(_DriveLetter) > 1)
                             {
-                                _Path = Strings.Left(_Path, 1);
+                                _DriveLetter = Strings.Left(_DriveLetter, 1);
                             }
 
-                            driveInfo = new DriveInfo(_Path);
+                            driveInfo = new DriveInfo(_DriveLetter);
                             if (driveInfo is not null)
                             {
                                 DiskDriveName = driveInfo.Name;
@@ -649,7 +649,7 @@ namespace File_Checksum_Utility
                     catch (Exception e)
                     {
                         ProjectData.SetProjectError(e);
-                        _Path = null;
+                        _DriveLetter = null;
                         ProjectData.ClearProjectError();
                     }
                     finally
@@ -670,7 +670,7 @@ namespace File_Checksum_Utility
                 UsedDriveSize = 0L;
                 FreeDriveSize = 0L;
                 TotalDriveSize = 0L;
-                _Path = null;
+                _DriveLetter = null;
 
                 try
                 {

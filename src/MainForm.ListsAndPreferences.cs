@@ -10,7 +10,7 @@ namespace File_Checksum_Utility
 
         internal string GetMessage(string idMsg)
         {
-            string mess = idMsg;
+            string theMessage = idMsg;
 
             try
             {
@@ -25,14 +25,14 @@ namespace File_Checksum_Utility
                 {
                     myDocumentsPreferencesDir = MyDocumentsDir;
                 }
-                mess = LanguageResourcesManagement.GetLanguageMessage(idMsg, theLanguage, myDocumentsPreferencesDir);
+                theMessage = LanguageResourcesManagement.GetLanguageMessage(idMsg, theLanguage, myDocumentsPreferencesDir);
             }
             catch (Exception ex)
             {
                 CommonDataManagement.AddError(("Reading message operation failed: " + idMsg), ex, null, ListError);
             }
 
-            return mess;
+            return theMessage;
         }
 
         private bool LoadLanguageResources(string theLanguage = "English", string dirResources = null)

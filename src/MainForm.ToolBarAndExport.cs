@@ -125,14 +125,14 @@ namespace File_Checksum_Utility
 		{
 
 			LanguageResourcesManagement.LocalizationMgnt localRes = null;
-			AboutForm fewAbout = null;
+			AboutForm aboutForm = null;
 
 			try
 			{
                 //* Cursor is the wait 
 				Application.OpenForms[0].Cursor = Cursors.WaitCursor;
-				fewAbout = new AboutForm();
-				if (fewAbout == null)
+				aboutForm = new AboutForm();
+				if (aboutForm == null)
 					return;
 
 				//* Get language resources
@@ -150,8 +150,8 @@ namespace File_Checksum_Utility
                         // The language key is the text before the first "/" of the selected list
                         // item. The form caption is translated only when the form's controls
                         // loaded.
-                        if (localRes.LoadLanguageForm(fewAbout.Name, Strings.Split(ListLanguageSelection.SelectedItem.ToString(), "/", -1, CompareMethod.Binary)[0].Trim(), fewAbout.Controls, fewAbout.ToolTipLanguage))
-                            fewAbout.Text = localRes.GetValue(fewAbout.Name, fewAbout.Text, localRes.lastIdTable);
+                        if (localRes.LoadLanguageForm(aboutForm.Name, Strings.Split(ListLanguageSelection.SelectedItem.ToString(), "/", -1, CompareMethod.Binary)[0].Trim(), aboutForm.Controls, aboutForm.ToolTipLanguage))
+                            aboutForm.Text = localRes.GetValue(aboutForm.Name, aboutForm.Text, localRes.lastIdTable);
                     }
                 }
 
@@ -160,7 +160,7 @@ namespace File_Checksum_Utility
 				Application.OpenForms[0].Cursor = Cursors.Default;
 
 				//* Display about dialog *//
-				fewAbout.ShowDialog();
+				aboutForm.ShowDialog();
 			}
 			catch (Exception ex)
 			{
@@ -170,10 +170,10 @@ namespace File_Checksum_Utility
 			{
 				// The dialog is disposed here so it is released even if loading its language text
 				// threw.
-				if (fewAbout != null)
-					fewAbout.Dispose();
+				if (aboutForm != null)
+					aboutForm.Dispose();
 
-				fewAbout = null;
+				aboutForm = null;
 				localRes = null;
 
 				//* Cursor Is the Default *//
@@ -423,8 +423,6 @@ namespace File_Checksum_Utility
 					return;
 				}
 
-				var _with1 = tableHashInfo.Columns;
-
                 string selectedTabName = null;
 				selectedTabName = this.TabDataType.SelectedTab.Name;
 
@@ -432,13 +430,13 @@ namespace File_Checksum_Utility
 				{
                     //* Customize table  
 					if (CheckIncludeDirectory.Checked)
-						_with1.Add(new System.Data.DataColumn("Directory"));
-					_with1.Add(new System.Data.DataColumn("Filename"));
-					_with1.Add(new System.Data.DataColumn(this.LabelMD5.Text));
-					_with1.Add(new System.Data.DataColumn(this.LabelSHA1.Text));
-					_with1.Add(new System.Data.DataColumn(this.LabelSHA256.Text));
-					_with1.Add(new System.Data.DataColumn(this.LabelSHA512.Text));
-					_with1.Add(new System.Data.DataColumn(this.LabelRIPEMD160.Text));
+						tableHashInfo.Columns.Add(new System.Data.DataColumn("Directory"));
+					tableHashInfo.Columns.Add(new System.Data.DataColumn("Filename"));
+					tableHashInfo.Columns.Add(new System.Data.DataColumn(this.LabelMD5.Text));
+					tableHashInfo.Columns.Add(new System.Data.DataColumn(this.LabelSHA1.Text));
+					tableHashInfo.Columns.Add(new System.Data.DataColumn(this.LabelSHA256.Text));
+					tableHashInfo.Columns.Add(new System.Data.DataColumn(this.LabelSHA512.Text));
+					tableHashInfo.Columns.Add(new System.Data.DataColumn(this.LabelRIPEMD160.Text));
 
 					dataSet.Tables.Add(tableHashInfo);
 
@@ -506,10 +504,10 @@ namespace File_Checksum_Utility
 
 					//* Customize table 
 					if (CheckIncludeDirectory.Checked & string.Compare(this.TabDirectory.SelectedTab.Name,TabPageDirectoryStatistic.Name, false) != 0 & string.Compare(this.TabDirectory.SelectedTab.Name,TabPageDirectorySize.Name, false) != 0)
-						_with1.Add(new System.Data.DataColumn("Directory"));
+						tableHashInfo.Columns.Add(new System.Data.DataColumn("Directory"));
 
 					foreach (ColumnHeader colHead in selListView.Columns)
-						_with1.Add(new System.Data.DataColumn(colHead.Text));
+						tableHashInfo.Columns.Add(new System.Data.DataColumn(colHead.Text));
 
 					dataSet.Tables.Add(tableHashInfo);
 
@@ -535,7 +533,7 @@ namespace File_Checksum_Utility
 							}
 
 							//* Customize the fields
-						    //* In the case of lwiTag.SubItems.Count is less than _with1.Columns.Count
+						    //* In the case of lwiTag.SubItems.Count is less than tableHashInfo.Columns.Columns.Count
 							int loopTo = lwiTag.SubItems.Count - 1 + j;
 							for (int i = j; i <= loopTo; i += 1)
 							{
@@ -620,21 +618,20 @@ namespace File_Checksum_Utility
 					return SelectNewFileName;
 				}
 
-				var _with2 = dlgSelFile;
-				_with2.ShowHelp = true;
-				_with2.AddExtension = true;
-				_with2.CheckFileExists = false;
-				_with2.CheckPathExists = true;
-				_with2.RestoreDirectory = true;
+				dlgSelFile.ShowHelp = true;
+				dlgSelFile.AddExtension = true;
+				dlgSelFile.CheckFileExists = false;
+				dlgSelFile.CheckPathExists = true;
+				dlgSelFile.RestoreDirectory = true;
 
 				//* Dialog's title
-				_with2.Title = this.Text + (Strings.Len(titleDialog) > 0 ? " - " + titleDialog : "");
+				dlgSelFile.Title = this.Text + (Strings.Len(titleDialog) > 0 ? " - " + titleDialog : "");
 
 				//* Dialog's filter 
-				_with2.Filter = theFilter;
-				_with2.DefaultExt = theExt;
+				dlgSelFile.Filter = theFilter;
+				dlgSelFile.DefaultExt = theExt;
 				//* File Name *
-				_with2.FileName = Strings.Len(theFileName) > 0 ? theFileName : Application.ProductName;
+				dlgSelFile.FileName = Strings.Len(theFileName) > 0 ? theFileName : Application.ProductName;
 
 				// The documents folder is created if needed so it can serve as the start folder.
 				if (this.CheckUsingMyDocuments.Checked == true)
@@ -642,12 +639,12 @@ namespace File_Checksum_Utility
 					//* To be sure the directory actually exists
 					if (!Directory.Exists(this.MyDocumentsDir))
 						Directory.CreateDirectory(this.MyDocumentsDir);
-					_with2.InitialDirectory = this.MyDocumentsDir;
+					dlgSelFile.InitialDirectory = this.MyDocumentsDir;
 				}
 
 				//* Checking theDirectory 
 				if (Directory.Exists(theDirectory))
-					_with2.InitialDirectory = theDirectory;
+					dlgSelFile.InitialDirectory = theDirectory;
 
 				//* Wait Cursor Is the Default 
 				Application.OpenForms[0].Cursor = Cursors.Default;

@@ -69,21 +69,19 @@ public partial class MainForm : System.Windows.Forms.Form
 			System.ComponentModel.ProgressChangedEventHandler ProgressChangedEventHandler = BgWrkrTable_ProgressChanged;
 			System.ComponentModel.DoWorkEventHandler DoWorkEventHandler = BgWrkrTable_DoWork;
 			System.ComponentModel.RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = BgWrkrTable_RunWorkerCompleted;
-			var withEventsField = _bgWrkrTable;
-			if (withEventsField != null)
+			if (_bgWrkrTable != null)
 			{
-				withEventsField.ProgressChanged -= ProgressChangedEventHandler;
-				withEventsField.DoWork -= DoWorkEventHandler;
-				withEventsField.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+				_bgWrkrTable.ProgressChanged -= ProgressChangedEventHandler;
+				_bgWrkrTable.DoWork -= DoWorkEventHandler;
+				_bgWrkrTable.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
 			}
 
 			_bgWrkrTable = value;
-			withEventsField = _bgWrkrTable;
-			if (withEventsField != null)
+			if (_bgWrkrTable != null)
 			{
-				withEventsField.ProgressChanged += ProgressChangedEventHandler;
-				withEventsField.DoWork += DoWorkEventHandler;
-				withEventsField.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+				_bgWrkrTable.ProgressChanged += ProgressChangedEventHandler;
+				_bgWrkrTable.DoWork += DoWorkEventHandler;
+				_bgWrkrTable.RunWorkerCompleted += RunWorkerCompletedEventHandler;
 			}
         }
     }
