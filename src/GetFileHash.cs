@@ -66,12 +66,12 @@ namespace File_Checksum_Utility
                     fileStream = new FileStream(theFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     if (fileStream != null)
                     {
-                        RIPEMD160Managed rIPEMD160Managed = new RIPEMD160Managed();
-                        if (rIPEMD160Managed != null)
+                        RIPEMD160Managed hashAlgorithm = new RIPEMD160Managed();
+                        if (hashAlgorithm != null)
                         {
                             // BitConverter gives pairs such as "1F-A0-..."; removing the dashes
                             // leaves plain uppercase hex, 40 characters for RIPEMD-160.
-                            result = Strings.Replace(BitConverter.ToString(rIPEMD160Managed.ComputeHash(fileStream)), "-", "", 1, -1, CompareMethod.Binary);
+                            result = Strings.Replace(BitConverter.ToString(hashAlgorithm.ComputeHash(fileStream)), "-", "", 1, -1, CompareMethod.Binary);
                         }
                     }
                 }
@@ -115,10 +115,10 @@ namespace File_Checksum_Utility
                     fileStream = new FileStream(theFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     if (fileStream != null)
                     {
-                        SHA512Managed sHA512Managed = new SHA512Managed();
-                        if (sHA512Managed != null)
+                        SHA512Managed hashAlgorithm = new SHA512Managed();
+                        if (hashAlgorithm != null)
                         {
-                            result = Strings.Replace(BitConverter.ToString(sHA512Managed.ComputeHash(fileStream)), "-", "", 1, -1, CompareMethod.Binary);
+                            result = Strings.Replace(BitConverter.ToString(hashAlgorithm.ComputeHash(fileStream)), "-", "", 1, -1, CompareMethod.Binary);
                         }
                     }
                 }
@@ -158,10 +158,10 @@ namespace File_Checksum_Utility
                     fileStream = new FileStream(theFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     if (fileStream != null)
                     {
-                        SHA256Managed sHA256Managed = new SHA256Managed();
-                        if (sHA256Managed != null)
+                        SHA256Managed hashAlgorithm = new SHA256Managed();
+                        if (hashAlgorithm != null)
                         {
-                            result = Strings.Replace(BitConverter.ToString(sHA256Managed.ComputeHash(fileStream)), "-", "", 1, -1, CompareMethod.Binary);
+                            result = Strings.Replace(BitConverter.ToString(hashAlgorithm.ComputeHash(fileStream)), "-", "", 1, -1, CompareMethod.Binary);
                         }
                     }
                 }
@@ -204,19 +204,19 @@ namespace File_Checksum_Utility
                     fileStream = File.Open(theFile, FileMode.Open, FileAccess.Read);
                     if (fileStream != null)
                     {
-                        SHA1CryptoServiceProvider sHA1CryptoServiceProvider = new SHA1CryptoServiceProvider();
-                        byte[] array = sHA1CryptoServiceProvider.ComputeHash(fileStream);
+                        SHA1CryptoServiceProvider hashAlgorithm = new SHA1CryptoServiceProvider();
+                        byte[] hashBytes = hashAlgorithm.ComputeHash(fileStream);
                         // Starts as null so that string concatenation treats it as empty on the
                         // first byte.
-                        string text = null;
-                        foreach (byte b in array)
+                        string hexHash = null;
+                        foreach (byte b in hashBytes)
                         {
                             // Pads bytes below 16 with a leading zero so each byte is always two
                             // uppercase hex digits, e.g. 0x0A gives "0A" rather than "A". The
                             // SHA-1 result is 40 characters.
-                            text = ((b < 16) ? (text + "0" + b.ToString("X")) : (text + b.ToString("X")));
+                            hexHash = ((b < 16) ? (hexHash + "0" + b.ToString("X")) : (hexHash + b.ToString("X")));
                         }
-                        result = text;
+                        result = hexHash;
                     }
                 }
             }
@@ -257,16 +257,16 @@ namespace File_Checksum_Utility
                     fileStream = File.Open(theFile, FileMode.Open, FileAccess.Read);
                     if (fileStream != null)
                     {
-                        MD5CryptoServiceProvider mD5CryptoServiceProvider = new MD5CryptoServiceProvider();
-                        byte[] array = mD5CryptoServiceProvider.ComputeHash(fileStream);
-                        string text = null;
-                        foreach (byte b in array)
+                        MD5CryptoServiceProvider hashAlgorithm = new MD5CryptoServiceProvider();
+                        byte[] hashBytes = hashAlgorithm.ComputeHash(fileStream);
+                        string hexHash = null;
+                        foreach (byte b in hashBytes)
                         {
                             // Each byte becomes exactly two hex digits, so the MD5 result is
                             // always 32 uppercase characters.
-                            text = ((b < 16) ? (text + "0" + b.ToString("X")) : (text + b.ToString("X")));
+                            hexHash = ((b < 16) ? (hexHash + "0" + b.ToString("X")) : (hexHash + b.ToString("X")));
                         }
-                        result = text;
+                        result = hexHash;
                     }
                 }
             }

@@ -426,11 +426,11 @@ namespace File_Checksum_Utility
                 EventHandler eventHandler = ListDirectoryFile_SelectedIndexChanged;
                 if (_ListDirectoryFile != null)
                 {
-                    _ListDirectoryFile.ColumnWidthChanged-= columnWidthChangedEventHandler;
-                        _ListDirectoryFile.ItemSelectionChanged-= itemSelectionChangedEventHandler;
-                            _ListDirectoryFile.KeyPress -= keyPressEventHandler;
-                                _ListDirectoryFile.MouseDoubleClick -= mouseEventHandler;
-                                    _ListDirectoryFile.SelectedIndexChanged -= eventHandler;
+                    _ListDirectoryFile.ColumnWidthChanged -= columnWidthChangedEventHandler;
+                    _ListDirectoryFile.ItemSelectionChanged -= itemSelectionChangedEventHandler;
+                    _ListDirectoryFile.KeyPress -= keyPressEventHandler;
+                    _ListDirectoryFile.MouseDoubleClick -= mouseEventHandler;
+                    _ListDirectoryFile.SelectedIndexChanged -= eventHandler;
                 }
                 _ListDirectoryFile = value;
                 if (_ListDirectoryFile != null)
