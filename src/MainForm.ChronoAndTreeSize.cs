@@ -585,7 +585,7 @@ namespace File_Checksum_Utility
 								}
 								lItem.SubItems.Add(DirectoryInformaion.FormatBytesText(theDriveInfo.TotalSize, true));
 								lItem.SubItems.Add(FormatNumString(theDriveInfo.TotalSize, true));
-								lItem.SubItems.Add(Strings.FormatPercent((double)theDriveInfo.TotalSize / (double)theDriveInfo.TotalSize));
+								lItem.SubItems.Add(Strings.FormatPercent((double)theDriveInfo.TotalSize / theDriveInfo.TotalSize));
 							}
 
 							lItem = ListDirectoryInfo.Items.Add(GetMessage("MsgLabel40"));
@@ -597,7 +597,7 @@ namespace File_Checksum_Utility
 								}
 								lItem.SubItems.Add(DirectoryInformaion.FormatBytesText(theDriveInfo.TotalSize - theDriveInfo.TotalFreeSpace, true));
 								lItem.SubItems.Add(FormatNumString(theDriveInfo.TotalSize - theDriveInfo.TotalFreeSpace, true));
-								lItem.SubItems.Add(Strings.FormatPercent((double)(theDriveInfo.TotalSize - theDriveInfo.TotalFreeSpace) / (double)theDriveInfo.TotalSize));
+								lItem.SubItems.Add(Strings.FormatPercent((double)(theDriveInfo.TotalSize - theDriveInfo.TotalFreeSpace) / theDriveInfo.TotalSize));
 							}
 
 							lItem = ListDirectoryInfo.Items.Add(GetMessage("MsgLabel39"));
@@ -609,7 +609,7 @@ namespace File_Checksum_Utility
 								}
 								lItem.SubItems.Add(DirectoryInformaion.FormatBytesText(theDriveInfo.TotalFreeSpace, true));
 								lItem.SubItems.Add(FormatNumString(theDriveInfo.TotalFreeSpace, true));
-								lItem.SubItems.Add(Strings.FormatPercent((double)theDriveInfo.TotalFreeSpace / (double)theDriveInfo.TotalSize));
+								lItem.SubItems.Add(Strings.FormatPercent((double)theDriveInfo.TotalFreeSpace / theDriveInfo.TotalSize));
 							}
 
 							if (selectedNode != null)
@@ -636,7 +636,7 @@ namespace File_Checksum_Utility
 										}
 										lItem.SubItems.Add(theTag.FormattedCumulativeBytes());
 										lItem.SubItems.Add(FormatNumString(theTag.CumulativeBytes, true));
-										lItem.SubItems.Add(Strings.FormatPercent((double)theTag.CumulativeBytes / (double)theDriveInfo.TotalSize));
+										lItem.SubItems.Add(Strings.FormatPercent((double)theTag.CumulativeBytes / theDriveInfo.TotalSize));
 									}
 								}
 							}
@@ -683,7 +683,7 @@ namespace File_Checksum_Utility
 										lItem.ToolTipText = rankedRow["Path"].ToString();
 										lItem.SubItems.Add(DirectoryInformaion.FormatBytesText(Conversions.ToLong(rankedRow["Size"].ToString()), true));
 										lItem.SubItems.Add(FormatNumString(Conversions.ToLong(rankedRow["Size"].ToString()), true));
-										lItem.SubItems.Add(Strings.FormatPercent((double)Conversions.ToLong(rankedRow["Size"]) / (double)countTag.CumulativeBytes));
+										lItem.SubItems.Add(Strings.FormatPercent((double)Conversions.ToLong(rankedRow["Size"]) / countTag.CumulativeBytes));
 									}
 								}
 							}
