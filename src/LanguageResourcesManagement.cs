@@ -313,15 +313,15 @@ namespace File_Checksum_Utility
                                         {
                                             SetValue(theToolStripItem.Name + ".ToolTip", theToolStripItem.ToolTipText, idTable);
                                         }
-                                        foreach (ToolStripItem theTool2 in ((ToolStripSplitButton)theToolStripItem).DropDownItems)
+                                        foreach (ToolStripItem theDropDownItem in ((ToolStripSplitButton)theToolStripItem).DropDownItems)
                                         {
-                                            if (Strings.Len(theTool2.Text) > 0)
+                                            if (Strings.Len(theDropDownItem.Text) > 0)
                                             {
-                                                SetValue(theTool2.Name + ".Text", theTool2.Text, idTable);
+                                                SetValue(theDropDownItem.Name + ".Text", theDropDownItem.Text, idTable);
                                             }
-                                            if (Strings.Len(theTool2.ToolTipText) > 0)
+                                            if (Strings.Len(theDropDownItem.ToolTipText) > 0)
                                             {
-                                                SetValue(theTool2.Name + ".ToolTip", theTool2.ToolTipText, idTable);
+                                                SetValue(theDropDownItem.Name + ".ToolTip", theDropDownItem.ToolTipText, idTable);
                                             }
                                         }
                                     }
@@ -515,17 +515,17 @@ namespace File_Checksum_Utility
                                         }
                                         // Only the direct drop-down items of a split button are
                                         // translated. Deeper sub-menus are not visited.
-                                        foreach (ToolStripItem theTool2 in ((ToolStripSplitButton)theToolStripItem).DropDownItems)
+                                        foreach (ToolStripItem theDropDownItem in ((ToolStripSplitButton)theToolStripItem).DropDownItems)
                                         {
-                                            theValue = GetValue(theTool2.Name + ".Text", cERR, idTable);
+                                            theValue = GetValue(theDropDownItem.Name + ".Text", cERR, idTable);
                                             if (theValue != cERR)
                                             {
-                                                theTool2.Text = theValue;
+                                                theDropDownItem.Text = theValue;
                                             }
-                                            theValue = GetValue(theTool2.Name + ".ToolTip", cERR, idTable);
+                                            theValue = GetValue(theDropDownItem.Name + ".ToolTip", cERR, idTable);
                                             if (theValue != cERR)
                                             {
-                                                theTool2.ToolTipText = theValue;
+                                                theDropDownItem.ToolTipText = theValue;
                                             }
                                         }
                                     }
